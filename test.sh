@@ -1,0 +1,9 @@
+#!/usr/bin/env bash
+# Builds, starts the stand-ins, runs the tests and ends what it started.
+set -u
+cd "$(dirname "$0")"
+bash stubs/start || { bash stubs/stop; exit 1; }
+dotnet test tests
+status=$?
+bash stubs/stop
+exit $status
