@@ -1,4 +1,3 @@
-using App.BO;
 using System;
 using System.ComponentModel;
 using System.Data.Services.Common;

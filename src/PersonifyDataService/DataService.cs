@@ -3,10 +3,6 @@ using System.Data.Services.Client;
 using System.Data.Services.Common;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
-using TIMSS.API.Core;
-using App.Common;
-using TIMSS.API.Interfaces;
-using Personify.Logging;
 namespace App.DAL.PersonifyDataService
 {
     /// <summary>
