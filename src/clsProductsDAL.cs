@@ -14,8 +14,6 @@ using System.Data.SqlTypes;
 using System.Web;
 using System.Configuration;
 using System.Text.RegularExpressions;
-using TIMSS.API;
-using TIMSS.API.Core;
 namespace App.DAL
 {
     public class clsProductsDAL : IProductsInterface

@@ -2,7 +2,6 @@ using App.BO;
 using App.Common;
 using App.DAL.Entities;
 using App.DAL.PersonifyDataService;
-using App.DAL.Utility;
 using App.Interface;
 using Personify.DataServices.Serialization;
 using System;

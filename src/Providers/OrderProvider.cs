@@ -12,6 +12,7 @@ using System.Configuration;
 using App.BO;
 using System.IO;
 using App.DAL.PersonifyDataService;
+using ProductComponent = App.BO.ProductComponent;
 
 namespace App.DAL.Providers
 {

@@ -1,0 +1,8 @@
+namespace App.BO
+{
+    public class ValidationClientResponse
+    {
+        public string Key { get; set; }
+        public string SeelctedValue { get; set; }
+    }
+}
