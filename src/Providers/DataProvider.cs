@@ -43,10 +43,13 @@ namespace App.DAL.Providers
 
         public void RefreshData()
         {
+            database = new DataSet();
+            GetProducts();
         }
 
         public void RetriveData()
         {
+            GetProducts();
         }
 
 

@@ -1,0 +1,163 @@
+// The part of the OData $filter language that the library's LINQ queries produce: and, or, not,
+// parentheses, the comparisons eq ne gt ge lt le, property names, and string, number, boolean,
+// null, datetime and guid literals. A row is a set of property texts; a missing one is null.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+
+namespace DataService
+{
+    public class Filter
+    {
+        private readonly List<string> tokens = new List<string>();
+        private int position;
+        private IDictionary<string, string> row;
+
+        public Filter(string expression)
+        {
+            for (int i = 0; i < expression.Length;)
+            {
+                char c = expression[i];
+                if (char.IsWhiteSpace(c)) { i++; continue; }
+                int start = i;
+                if (c == '(' || c == ')') i++;
+                else if (c == '\'') i = EndOfQuoted(expression, i);
+                else
+                {
+                    while (i < expression.Length && !char.IsWhiteSpace(expression[i]) && expression[i] != '(' && expression[i] != ')' && expression[i] != '\'') i++;
+                    if (i < expression.Length && expression[i] == '\'') i = EndOfQuoted(expression, i); // datetime'...', guid'...'
+                }
+                tokens.Add(expression.Substring(start, i - start));
+            }
+        }
+
+        static int EndOfQuoted(string text, int i)
+        {
+            for (i++; i < text.Length; i++)
+            {
+                if (text[i] != '\'') continue;
+                if (i + 1 < text.Length && text[i + 1] == '\'') { i++; continue; }
+                return i + 1;
+            }
+            throw new FormatException("Unterminated literal in $filter.");
+        }
+
+        public bool Matches(IDictionary<string, string> values)
+        {
+            row = values;
+            position = 0;
+            bool result = Or();
+            if (position != tokens.Count) throw new FormatException("Unexpected '" + tokens[position] + "' in $filter.");
+            return result;
+        }
+
+        string Peek() { return position < tokens.Count ? tokens[position] : null; }
+
+        string Next()
+        {
+            if (position >= tokens.Count) throw new FormatException("The $filter ends too soon.");
+            return tokens[position++];
+        }
+
+        bool Or()
+        {
+            bool value = And();
+            while (Peek() == "or") { Next(); value = And() | value; }
+            return value;
+        }
+
+        bool And()
+        {
+            bool value = Unary();
+            while (Peek() == "and") { Next(); value = Unary() & value; }
+            return value;
+        }
+
+        bool Unary()
+        {
+            if (Peek() == "not") { Next(); return !Unary(); }
+            if (Peek() == "(")
+            {
+                // A parenthesised condition, or a parenthesised operand of a comparison.
+                int start = position;
+                Next();
+                bool value = Or();
+                if (Next() != ")") throw new FormatException("Missing ')' in $filter.");
+                if (!IsComparison(Peek())) return value;
+                position = start;
+            }
+            var left = Operand();
+            var op = Next();
+            if (!IsComparison(op)) throw new FormatException("Unknown operator '" + op + "' in $filter.");
+            return Compare(left, op, Operand());
+        }
+
+        static bool IsComparison(string token)
+        {
+            return token == "eq" || token == "ne" || token == "gt" || token == "ge" || token == "lt" || token == "le";
+        }
+
+        // An operand: its kind (string, number, bool, datetime, or null for a property) and text.
+        KeyValuePair<string, string> Operand()
+        {
+            var token = Next();
+            if (token == "(")
+            {
+                var inner = Operand();
+                Next();
+                return inner;
+            }
+            if (token.StartsWith("'")) return Pair("string", Unquote(token));
+            if (token.StartsWith("datetime'")) return Pair("datetime", Unquote(token.Substring(8)));
+            if (token.StartsWith("guid'")) return Pair("string", Unquote(token.Substring(4)));
+            if (token == "true" || token == "false") return Pair("bool", token);
+            if (token == "null") return Pair("null", null);
+            if (char.IsDigit(token[0]) || token[0] == '-') return Pair("number", token.TrimEnd('L', 'l', 'M', 'm', 'D', 'd', 'F', 'f'));
+            string value;
+            row.TryGetValue(token, out value);
+            return Pair(null, value);
+        }
+
+        static KeyValuePair<string, string> Pair(string kind, string text)
+        {
+            return new KeyValuePair<string, string>(kind, text);
+        }
+
+        static string Unquote(string token)
+        {
+            return token.Substring(1, token.Length - 2).Replace("''", "'");
+        }
+
+        static bool Compare(KeyValuePair<string, string> left, string op, KeyValuePair<string, string> right)
+        {
+            var kind = left.Key ?? right.Key ?? "string";
+            if (left.Value == null || right.Value == null)
+                return op == "eq" ? left.Value == right.Value : op == "ne" && left.Value != right.Value;
+            int order;
+            switch (kind)
+            {
+                case "number":
+                    order = decimal.Parse(left.Value, CultureInfo.InvariantCulture).CompareTo(decimal.Parse(right.Value, CultureInfo.InvariantCulture));
+                    break;
+                case "datetime":
+                    order = DateTime.Parse(left.Value, CultureInfo.InvariantCulture).CompareTo(DateTime.Parse(right.Value, CultureInfo.InvariantCulture));
+                    break;
+                case "bool":
+                    order = bool.Parse(left.Value).CompareTo(bool.Parse(right.Value));
+                    break;
+                default:
+                    order = string.CompareOrdinal(left.Value, right.Value);
+                    break;
+            }
+            switch (op)
+            {
+                case "eq": return order == 0;
+                case "ne": return order != 0;
+                case "gt": return order > 0;
+                case "ge": return order >= 0;
+                case "lt": return order < 0;
+                default: return order <= 0;
+            }
+        }
+    }
+}
