@@ -12,7 +12,7 @@ using System.Drawing.Imaging;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Net;
+using Stubs;
 using System.Text;
 using System.Xml.Linq;
 using App.DAL.PersonifyDataService;
@@ -70,71 +70,59 @@ namespace DataService
                 bitmap.Save(stream, ImageFormat.Jpeg);
                 blankImage = stream.ToArray();
             }
-            var listener = new HttpListener();
-            listener.Prefixes.Add(prefix);
-            // The product images are public; the data service asks for the configured user.
-            listener.AuthenticationSchemeSelectorDelegate = request =>
-                request.Url.AbsolutePath.StartsWith("/ProductImages/") ? AuthenticationSchemes.Anonymous : AuthenticationSchemes.Basic;
-            listener.Start();
-            Console.WriteLine("Data-service stand-in listening on " + prefix);
-            while (true)
+            Stubs.HttpServer.Run(prefix, request =>
             {
-                var context = listener.GetContext();
                 try
                 {
-                    var identity = context.User != null ? context.User.Identity as HttpListenerBasicIdentity : null;
-                    if (context.Request.Url.AbsolutePath.StartsWith("/ProductImages/"))
-                        Images(context);
-                    else if (identity == null || identity.Name != settings["UserName"] || identity.Password != settings["Password"])
-                        Write(context, 401, "application/xml", Error("The user name or password is not valid."));
-                    else
-                        lock (Lock) Service(context);
+                    if (request.Path.StartsWith("/ProductImages/"))
+                        return Images(request.Path.Substring("/ProductImages/".Length));
+                    if (request.UserName != settings["UserName"] || request.Password != settings["Password"])
+                    {
+                        var denied = new HttpResponse(401, "application/xml", Error("The user name or password is not valid."));
+                        denied.Headers["WWW-Authenticate"] = "Basic realm=\"PersonifyDataServices\"";
+                        return denied;
+                    }
+                    lock (Lock) return Service(request);
                 }
                 catch (ServiceException ex)
                 {
-                    Write(context, 400, "application/xml", Error(ex.Message));
+                    return new HttpResponse(400, "application/xml", Error(ex.Message));
                 }
                 catch (Exception ex)
                 {
                     Console.Error.WriteLine(ex);
-                    Write(context, 500, "application/xml", Error(ex.Message));
+                    return new HttpResponse(500, "application/xml", Error(ex.Message));
                 }
-            }
+            });
         }
 
-        static void Service(HttpListenerContext context)
+        static HttpResponse Service(HttpRequest request)
         {
-            var request = context.Request;
-            var path = request.Url.AbsolutePath.Substring(request.Url.AbsolutePath.IndexOf('/', 1) + 1);
-            var name = path.Split('(')[0];
-            var entityName = (request.QueryString["EntityName"] ?? "").Trim('\'');
-            string body = null;
-            if (request.HttpMethod == "POST")
-                using (var reader = new StreamReader(request.InputStream, Encoding.UTF8)) body = reader.ReadToEnd();
+            var name = request.Path.Substring(request.Path.IndexOf('/', 1) + 1).Split('(')[0];
+            var entityName = (request.Query["EntityName"] ?? "").Trim('\'');
+            var body = request.Text;
             switch (name)
             {
                 case "Create":
                     var created = new XElement(entityName, new XElement(entityName + "Id", NextId(entityName + "s", entityName + "Id")));
-                    Write(context, 200, "application/xml", created.ToString());
-                    return;
+                    return new HttpResponse(200, "application/xml", created.ToString());
                 case "Save":
-                    Write(context, 200, "application/xml", SaveEntity(entityName, XElement.Parse(body)).ToString());
-                    return;
+                    return new HttpResponse(200, "application/xml", SaveEntity(entityName, XElement.Parse(body)).ToString());
                 case "Delete":
                     var deleted = XElement.Parse(body);
                     Set(entityName + "s").RemoveAll(r => r.Get(entityName + "Id") == (string)deleted.Element(entityName + "Id"));
-                    Write(context, 200, "application/xml", deleted.ToString());
-                    return;
+                    return new HttpResponse(200, "application/xml", deleted.ToString());
             }
-            if (request.HttpMethod == "GET" && Sets.ContainsKey(name))
+            if (request.Method == "GET" && Sets.ContainsKey(name))
             {
-                var filter = request.QueryString["$filter"];
+                var filter = request.Query["$filter"];
                 var rows = filter == null ? Set(name) : Set(name).Where(new Filter(filter).Matches).ToList();
-                Write(context, 200, "application/atom+xml;charset=utf-8", Feed(name, rows).ToString());
-                return;
+                var feed = new HttpResponse(200, "application/atom+xml;charset=utf-8", Feed(name, rows).ToString());
+                feed.Headers["DataServiceVersion"] = "1.0;";
+                return feed;
             }
             object output = Operation(name, body);
-            Write(context, 200, "application/xml", output == null ? "" : Encoding.UTF8.GetString(output.ToSerializedByteArrayUTF8(SourceFormatEnum.Xml)));
+            return new HttpResponse(200, "application/xml", output == null ? new byte[0] : output.ToSerializedByteArrayUTF8(SourceFormatEnum.Xml));
         }
 
         static XElement Feed(string name, IEnumerable<Row> rows)
@@ -208,39 +196,21 @@ namespace DataService
             return entity;
         }
 
-        static void Images(HttpListenerContext context)
+        static HttpResponse Images(string file)
         {
-            var file = context.Request.Url.AbsolutePath.Substring("/ProductImages/".Length);
             if (file == "")
             {
                 var links = Set("Products").Select(p => "<a href=\"/ProductImages/" + p.Get("ProductID") + ".jpg\">" + p.Get("ProductID") + ".jpg</a><br>");
-                Write(context, 200, "text/html", "<html><body>" + string.Join("\n", links) + "</body></html>");
+                return new HttpResponse(200, "text/html", "<html><body>" + string.Join("\n", links) + "</body></html>");
             }
-            else if (file.EndsWith(".jpg") && Product(file.Substring(0, file.Length - 4)) != null)
-                Write(context, 200, "image/jpeg", blankImage);
-            else
-                Write(context, 404, "text/plain", "Not found.");
+            if (file.EndsWith(".jpg") && Product(file.Substring(0, file.Length - 4)) != null)
+                return new HttpResponse(200, "image/jpeg", blankImage);
+            return new HttpResponse(404, "text/plain", "Not found.");
         }
 
         static string Error(string message)
         {
             return new XElement("error", new XElement("message", message)).ToString();
-        }
-
-        static void Write(HttpListenerContext context, int status, string contentType, string body)
-        {
-            Write(context, status, contentType, Encoding.UTF8.GetBytes(body));
-        }
-
-        static void Write(HttpListenerContext context, int status, string contentType, byte[] body)
-        {
-            var response = context.Response;
-            response.StatusCode = status;
-            response.ContentType = contentType;
-            if (contentType.StartsWith("application/atom")) response.Headers["DataServiceVersion"] = "1.0;";
-            response.ContentLength64 = body.Length;
-            response.OutputStream.Write(body, 0, body.Length);
-            response.Close();
         }
 
         static Row Product(object id)

@@ -6,10 +6,9 @@ using System.Collections.Concurrent;
 using System.Configuration;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Security.Cryptography;
 using System.Text;
-using System.Web;
+using Stubs;
 using System.Xml.Linq;
 
 namespace Sso
@@ -30,37 +29,21 @@ namespace Sso
         {
             var here = AppDomain.CurrentDomain.BaseDirectory;
             accounts = XDocument.Load(Path.Combine(here, ConfigurationManager.AppSettings["AccountsFile"])).Root.Elements("account").ToArray();
-            var listener = new HttpListener();
-            listener.Prefixes.Add(ConfigurationManager.AppSettings["Prefix"]);
-            listener.Start();
-            Console.WriteLine("SSO stand-in listening on " + ConfigurationManager.AppSettings["Prefix"]);
-            while (true)
+            Stubs.HttpServer.Run(ConfigurationManager.AppSettings["Prefix"], request =>
             {
-                var context = listener.GetContext();
-                try
-                {
-                    if (context.Request.Url.AbsolutePath.EndsWith("/AutoLogin.aspx", StringComparison.OrdinalIgnoreCase))
-                        AutoLogin(context);
-                    else
-                        Answer(context);
-                }
-                catch (Exception ex)
-                {
-                    Console.Error.WriteLine(ex);
-                    Write(context.Response, 500, "text/plain", ex.Message);
-                }
-            }
+                lock (Sessions)
+                    return request.Path.EndsWith("/AutoLogin.aspx", StringComparison.OrdinalIgnoreCase) ? AutoLogin(request) : Answer(request);
+            });
         }
 
-        static void Answer(HttpListenerContext context)
+        static HttpResponse Answer(HttpRequest request)
         {
-            var operation = XDocument.Load(context.Request.InputStream).Root.Element(Soap + "Body").Elements().First();
+            var operation = XDocument.Parse(request.Text).Root.Element(Soap + "Body").Elements().First();
             Func<string, string> arg = field => (string)operation.Element(Ws + field);
             if (arg("vendorUsername") != VendorUsername || arg("vendorPassword") != VendorPassword)
             {
                 var fault = new XElement(Soap + "Fault", new XElement("faultcode", "soap:Client"), new XElement("faultstring", "The vendor is not authorized."));
-                Write(context.Response, 500, "text/xml; charset=utf-8", Envelope(fault));
-                return;
+                return new HttpResponse(500, "text/xml; charset=utf-8", Envelope(fault));
             }
             var name = operation.Name.LocalName;
             XElement account;
@@ -92,20 +75,19 @@ namespace Sso
                     result = new object[] { Field("Result", Sessions.TryRemove(arg("customerToken") ?? "", out identifier) ? "true" : "false") };
                     break;
                 default:
-                    Write(context.Response, 500, "text/plain", "The stand-in has no operation " + name + ".");
-                    return;
+                    return new HttpResponse(500, "text/plain", "The stand-in has no operation " + name + ".");
             }
             var response = new XElement(Ws + (name + "Response"), new XElement(Ws + (name + "Result"), result));
-            Write(context.Response, 200, "text/xml; charset=utf-8", Envelope(response));
+            return new HttpResponse(200, "text/xml; charset=utf-8", Envelope(response));
         }
 
         /// <summary>
         /// Decrypts the vendor token (time stamp|return URL|user|password|remember me), signs the
         /// customer in and sends them back to the return URL with their encrypted customer token.
         /// </summary>
-        static void AutoLogin(HttpListenerContext context)
+        static HttpResponse AutoLogin(HttpRequest request)
         {
-            var query = context.Request.QueryString;
+            var query = request.Query;
             string[] parts = null;
             if (query["vi"] == VendorIdentifier)
             {
@@ -114,20 +96,19 @@ namespace Sso
             }
             if (parts == null || parts.Length < 5)
             {
-                Write(context.Response, 400, "text/plain", "The vendor token is not valid.");
-                return;
+                return new HttpResponse(400, "text/plain", "The vendor token is not valid.");
             }
             var account = Find(parts[2]);
             if (account == null || (string)account.Attribute("Password") != parts[3])
             {
-                Write(context.Response, 401, "text/plain", "The user name or password is incorrect.");
-                return;
+                return new HttpResponse(401, "text/plain", "The user name or password is incorrect.");
             }
             var token = Guid.NewGuid().ToString("N");
             Sessions[token] = (string)account.Attribute("CustomerId");
             var returnUrl = parts[1];
-            context.Response.Redirect(returnUrl + (returnUrl.Contains("?") ? "&" : "?") + "ct=" + Encrypt(token, VendorPassword, VendorBlock));
-            context.Response.Close();
+            var redirect = new HttpResponse(302, "text/plain", "");
+            redirect.Headers["Location"] = returnUrl + (returnUrl.Contains("?") ? "&" : "?") + "ct=" + Encrypt(token, VendorPassword, VendorBlock);
+            return redirect;
         }
 
         /// <summary>An enabled account by e-mail address or user name.</summary>
@@ -172,16 +153,6 @@ namespace Sso
         static byte[] FromHex(string hex)
         {
             return Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(i * 2, 2), 16)).ToArray();
-        }
-
-        static void Write(HttpListenerResponse response, int status, string contentType, string body)
-        {
-            var bytes = Encoding.UTF8.GetBytes(body);
-            response.StatusCode = status;
-            response.ContentType = contentType;
-            response.ContentLength64 = bytes.Length;
-            response.OutputStream.Write(bytes, 0, bytes.Length);
-            response.Close();
         }
     }
 }
