@@ -140,16 +140,17 @@ namespace App.DAL.Tests
             Trace.Listeners.Add(log);
             try
             {
-                SignIn("000000001001", 1);
+                SignIn("000000001003", 2);
                 orders.AddItemToCart(Handbook(), 2);
                 orders.AddItemToCart(StarterKit(), 3);
                 context.Session["AddToCartProducts"] = new List<Cart> { new Cart { product = Handbook() }, new Cart { product = StarterKit() } };
-                orders.GetTaxAmount("UPS");
+                orders.GetTaxAmount("POST");
+                var stock = new clsProductsDAL().GetProducts(107L).StockAvailable;
                 var order = new Order
                 {
-                    ShipMasterCustomerID = "000000001001", BillAddressID = 5001, ShipViaCode = "UPS",
+                    ShipMasterCustomerID = "000000001003", BillAddressID = 5004, ShipViaCode = "POST",
                     ValidationClientResponses = new List<ValidationClientResponse> { new ValidationClientResponse { Key = "LIMIT-107", SeelctedValue = "REDUCE" } },
-                    Payment = new CreditCardInput { CreditCardNumber = "4111111111111112", ExpirationMonth = 1, ExpirationYear = DateTime.Today.Year + 1, Cvv2 = "321", NameOnCard = "Ann Member", ReceiptType = "VISA" }
+                    Payment = new CreditCardInput { CreditCardNumber = "4111111111111112", ExpirationMonth = 1, ExpirationYear = DateTime.Today.Year + 1, Cvv2 = "321", NameOnCard = "Carl Guest", ReceiptType = "VISA" }
                 };
                 Assert.Equal("The card number is not valid.", Assert.Throws<Exception>(() => orders.CreateOrder(order)).Message);
                 Assert.Contains("<CreditCardNumber>****</CreditCardNumber>", log.Text);
@@ -160,11 +161,12 @@ namespace App.DAL.Tests
                 Assert.StartsWith("W", placed.OrderNumber);
                 Assert.Same(placed, context.Session["OrderProducts"]);
                 Assert.Equal("1111", placed.PartialCrediCardNumber);
-                Assert.Equal("UPS Ground", placed.ShipViaCode);
+                Assert.Equal("Canada Post", placed.ShipViaCode);
                 Assert.Equal(new int?[] { 2, 2 }, placed.Products.Select(p => p.Quantity));
                 Assert.Equal("107.jpg", placed.Products[1].ProductImage);
                 Assert.Null(context.Session["ShoppingGUID"]);
-                Assert.Empty(ItemsOf("000000001001"));
+                Assert.Equal(stock - 2, new clsProductsDAL().GetProducts(107L).StockAvailable);
+                Assert.Empty(ItemsOf("000000001003"));
             }
             finally
             {
