@@ -5,6 +5,7 @@ using System.Linq;
 using System.Web;
 using App.BO;
 using App.DAL.PersonifyDataService;
+using App.DAL.Example;
 using App.DAL.Providers;
 using Xunit;
 

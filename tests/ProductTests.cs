@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using App.BO;
+using App.DAL.Example;
 using App.DAL.Providers;
 using Xunit;
 

@@ -4,6 +4,7 @@ using System.Net;
 using System.Security.Cryptography;
 using System.Text;
 using System.Web;
+using App.DAL.Example;
 using App.DAL.Providers;
 using Xunit;
 

@@ -6,11 +6,12 @@ using System.Web;
 using System.Web.Hosting;
 using System.Web.SessionState;
 
-namespace App.DAL.Tests
+namespace App.DAL.Example
 {
     /// <summary>
-    /// Does the ASP.NET host's part: the application at the test folder, whose web.config holds the
-    /// settings, and for each call an HttpContext with a session, as ASP.NET gives a request.
+    /// Does the ASP.NET host's part: the application at the program's folder, whose config file
+    /// holds the settings, and for each call an HttpContext with a session, as ASP.NET gives a
+    /// request. The tests use it too.
     /// </summary>
     public static class HostContext
     {
@@ -18,7 +19,7 @@ namespace App.DAL.Tests
         {
             // The application's paths, as an ASP.NET host sets them: the cache needs them. Mono's
             // System.Web then swaps in its web.config reader for the whole process; the settings
-            // stay in the host's own config file, as in the example, so its reader is put back.
+            // stay in the program's own config file, so its reader is put back.
             var configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
             var hostConfig = ConfigurationManager.AppSettings != null ? configSystem.GetValue(null) : null;
             AppDomain.CurrentDomain.SetData(".appPath", AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/");
@@ -27,7 +28,7 @@ namespace App.DAL.Tests
             configSystem.SetValue(null, hostConfig);
 
             // Mono's settings provider looks for applicationSettings beside the entry assembly,
-            // which the test host lacks, so the host hands the library its settings itself.
+            // which a test host lacks, so the host hands the library its settings itself.
             var settings = (ApplicationSettingsBase)typeof(SvcClient).Assembly.GetType("App.DAL.Properties.Settings").GetProperty("Default").GetValue(null);
             foreach (SettingElement setting in ((ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/App.DAL.Properties.Settings")).Settings)
                 settings[setting.Name] = setting.Value.ValueXml.InnerText;
