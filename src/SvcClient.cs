@@ -72,6 +72,7 @@ namespace App.DAL
                         // PreserveChanges keeps local unsaved edits when the same entities are
                         // re-queried.
                         context.MergeOption = MergeOption.PreserveChanges;
+                        HttpContext.Current.Items["SvcClient_Context"] = context;
                     }
                 }                   
 

@@ -155,6 +155,7 @@ namespace App.DAL.Tests
                 };
                 Assert.Equal("The card number is not valid.", Assert.Throws<Exception>(() => orders.CreateOrder(order)).Message);
                 Assert.Contains("<CreditCardNumber>****</CreditCardNumber>", log.Text);
+                Assert.Contains("<Cvv2>****</Cvv2>", log.Text);
                 Assert.DoesNotContain("4111111111111112", log.Text);
 
                 order.Payment.CreditCardNumber = "4111111111111111";

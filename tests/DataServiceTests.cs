@@ -29,6 +29,7 @@ namespace App.DAL.Tests
             Assert.Equal(2, SvcClient.Client.Save<WebShoppingCartItem>(item).Quantity);
             var saved = SvcClient.Client.Context.WebShoppingCartItems.Where(w => w.AnonymousUserId == "svcclient-test").ToList();
             Assert.Equal(new[] { item.WebShoppingCartItemId }, saved.Select(w => w.WebShoppingCartItemId));
+            Assert.Same(SvcClient.Client.Context, SvcClient.Client.Context);
             SvcClient.Client.Delete<WebShoppingCartItem>(item);
             Assert.Empty(SvcClient.Client.Context.WebShoppingCartItems.Where(w => w.AnonymousUserId == "svcclient-test").ToList());
 
