@@ -135,7 +135,6 @@ namespace DataService
             if (Product(input.ProductId) == null) throw new ServiceException("Product " + input.ProductId + " does not exist.");
             if (input.StarRating < 1 || input.StarRating > 5) throw new ServiceException("The star rating must be from 1 to 5.");
             var customer = Customer(input.MasterCustomerId);
-            if (customer == null) throw new ServiceException("Customer " + input.MasterCustomerId + " does not exist.");
             var id = NextId("ProductStarRatings", "ProductStarRatingId");
             Set("ProductStarRatings").Add(ToRow(new Dictionary<string, string>
             {
@@ -194,7 +193,7 @@ namespace DataService
 
         static CustomerCreditCardOutput AddCreditCard(CustomerCreditCardInput input)
         {
-            if (Customer(input.MasterCustomerId) == null) throw new ServiceException("Customer " + input.MasterCustomerId + " does not exist.");
+            Customer(input.MasterCustomerId);
             if (CardProblem(input.CreditCardNumber, input.ExpirationMonth, input.ExpirationYear, input.Cvv2) != null)
                 return new CustomerCreditCardOutput { Success = false };
             Set("CreditCards").Add(ToRow(new Dictionary<string, string>
@@ -207,7 +206,7 @@ namespace DataService
 
         static SaveAddressOutput SaveAddress(SaveAddressInput input)
         {
-            if (Customer(input.MasterCustomerId) == null) throw new ServiceException("Customer " + input.MasterCustomerId + " does not exist.");
+            Customer(input.MasterCustomerId);
             if (string.IsNullOrEmpty(input.Address1) || string.IsNullOrEmpty(input.City) || string.IsNullOrEmpty(input.CountryCode))
                 throw new ServiceException("An address needs a street, a city and a country.");
             var addresses = Set("AddressInfos");

@@ -22,7 +22,7 @@ namespace DataService
 
         static ShoppingCartOrderSummaryOutput CreateCartOrder(CreateShoppingCartOrderInput input)
         {
-            if (Customer(input.MasterCustomerID) == null) throw new ServiceException("Customer " + input.MasterCustomerID + " does not exist.");
+            Customer(input.MasterCustomerID);
             CartOrder order;
             if (!CartOrders.TryGetValue(input.OrderSessionStateKey ?? "", out order))
                 CartOrders[input.OrderSessionStateKey ?? ""] = order = new CartOrder { Number = "W" + (++orderCount).ToString("D9") };

@@ -127,7 +127,7 @@ namespace DataService
 
         static XElement Feed(string name, IEnumerable<Row> rows)
         {
-            var updated = XmlNow();
+            var updated = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ");
             return new XElement(Atom + "feed",
                 new XAttribute(XNamespace.Xml + "base", prefix + "PersonifyDataServices/"),
                 new XAttribute(XNamespace.Xmlns + "d", D), new XAttribute(XNamespace.Xmlns + "m", M),
@@ -141,11 +141,6 @@ namespace DataService
                     new XElement(Atom + "author", new XElement(Atom + "name")),
                     new XElement(Atom + "content", new XAttribute("type", "application/xml"),
                         new XElement(M + "properties", row.Where(p => !p.Key.StartsWith("__")).Select(p => new XElement(D + p.Key, p.Value)))))));
-        }
-
-        static string XmlNow()
-        {
-            return DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ");
         }
 
         static int rowCount;
@@ -218,9 +213,12 @@ namespace DataService
             return Set("Products").FirstOrDefault(p => p.Get("ProductID") == Convert.ToString(id, CultureInfo.InvariantCulture));
         }
 
+        /// <summary>The customer; one that does not exist is a client failure.</summary>
         static Row Customer(string masterCustomerId)
         {
-            return Set("CustomerInfos").FirstOrDefault(c => c.Get("MasterCustomerId") == masterCustomerId);
+            var customer = Set("CustomerInfos").FirstOrDefault(c => c.Get("MasterCustomerId") == masterCustomerId);
+            if (customer == null) throw new ServiceException("Customer " + masterCustomerId + " does not exist.");
+            return customer;
         }
 
         static T Input<T>(string body)
