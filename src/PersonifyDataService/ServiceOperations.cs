@@ -17,10 +17,8 @@ namespace App.DAL.PersonifyDataService
     }
 
     [EntitySet("ProductListingOutputs")]
-    [DataServiceKey("InternalKey")]
     public class ProductListingOutput : INotifyPropertyChanged
     {
-        public string InternalKey { get; set; }
         private DataServiceCollection<ProductListingItem> _ListingItems = new DataServiceCollection<ProductListingItem>(null, TrackingMode.None);
         public DataServiceCollection<ProductListingItem> ListingItems { get { return _ListingItems; } set { _ListingItems = value; } }
         public event PropertyChangedEventHandler PropertyChanged;
@@ -126,10 +124,8 @@ namespace App.DAL.PersonifyDataService
     }
 
     [EntitySet("NavigationBarOutputs")]
-    [DataServiceKey("InternalKey")]
     public class NavigationBarOutput : INotifyPropertyChanged
     {
-        public string InternalKey { get; set; }
         private DataServiceCollection<ProductType> _Categories = new DataServiceCollection<ProductType>(null, TrackingMode.None);
         public DataServiceCollection<ProductType> Categories { get { return _Categories; } set { _Categories = value; } }
         private DataServiceCollection<ProductType> _Topics = new DataServiceCollection<ProductType>(null, TrackingMode.None);
@@ -215,10 +211,8 @@ namespace App.DAL.PersonifyDataService
     }
 
     [EntitySet("CustomerCreditCardOutputs")]
-    [DataServiceKey("InternalKey")]
     public class CustomerCreditCardOutput : INotifyPropertyChanged
     {
-        public string InternalKey { get; set; }
         public Nullable<bool> Success { get; set; }
         public event PropertyChangedEventHandler PropertyChanged;
     }
@@ -275,10 +269,8 @@ namespace App.DAL.PersonifyDataService
     }
 
     [EntitySet("SaveAddressOutputs")]
-    [DataServiceKey("InternalKey")]
     public class SaveAddressOutput : INotifyPropertyChanged
     {
-        public string InternalKey { get; set; }
         public Nullable<long> CusAddressId { get; set; }
         public event PropertyChangedEventHandler PropertyChanged;
     }
@@ -493,10 +485,8 @@ namespace App.DAL.PersonifyDataService
     }
 
     [EntitySet("ProductMarketingOutputs")]
-    [DataServiceKey("InternalKey")]
     public class ProductMarketingOutput : INotifyPropertyChanged
     {
-        public string InternalKey { get; set; }
         private DataServiceCollection<ProductListingItem> _ListingItems = new DataServiceCollection<ProductListingItem>(null, TrackingMode.None);
         public DataServiceCollection<ProductListingItem> ListingItems { get { return _ListingItems; } set { _ListingItems = value; } }
         public event PropertyChangedEventHandler PropertyChanged;
@@ -524,10 +514,8 @@ namespace App.DAL.PersonifyDataService
     }
 
     [EntitySet("DeleteWebShoppingCartItemsOutputs")]
-    [DataServiceKey("InternalKey")]
     public class DeleteWebShoppingCartItemsOutput : INotifyPropertyChanged
     {
-        public string InternalKey { get; set; }
         public Nullable<bool> Success { get; set; }
         public string Message { get; set; }
         public event PropertyChangedEventHandler PropertyChanged;
@@ -555,10 +543,8 @@ namespace App.DAL.PersonifyDataService
     }
 
     [EntitySet("StoredProcedureOutputs")]
-    [DataServiceKey("InternalKey")]
     public class StoredProcedureOutput : INotifyPropertyChanged
     {
-        public string InternalKey { get; set; }
         public string Data { get; set; }
         public event PropertyChangedEventHandler PropertyChanged;
     }
@@ -577,10 +563,8 @@ namespace App.DAL.PersonifyDataService
     }
 
     [EntitySet("CalculateShippingAndTaxForCartOutputs")]
-    [DataServiceKey("InternalKey")]
     public class CalculateShippingAndTaxForCartOutput : INotifyPropertyChanged
     {
-        public string InternalKey { get; set; }
         public Nullable<decimal> ShippingAmount { get; set; }
         public Nullable<decimal> TaxAmount { get; set; }
         public event PropertyChangedEventHandler PropertyChanged;
