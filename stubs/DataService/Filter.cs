@@ -1,6 +1,7 @@
-// The part of the OData $filter language that the library's LINQ queries produce: and, or, not,
-// parentheses, the comparisons eq ne gt ge lt le, property names, and string, number, boolean,
-// null, datetime and guid literals. A row is a set of property texts; a missing one is null.
+// Part of the data-service stand-in (stubs/DataService): the part of the OData $filter language
+// that the library's LINQ queries and the back-office API stand-in send: and, parentheses, the
+// comparisons eq and gt, property names, and string, number, boolean, null and datetime
+// literals. A row is a set of property texts; a missing one is null.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -25,7 +26,7 @@ namespace DataService
                 else
                 {
                     while (i < expression.Length && !char.IsWhiteSpace(expression[i]) && expression[i] != '(' && expression[i] != ')' && expression[i] != '\'') i++;
-                    if (i < expression.Length && expression[i] == '\'') i = EndOfQuoted(expression, i); // datetime'...', guid'...'
+                    if (i < expression.Length && expression[i] == '\'') i = EndOfQuoted(expression, i); // datetime'...'
                 }
                 tokens.Add(expression.Substring(start, i - start));
             }
@@ -46,7 +47,7 @@ namespace DataService
         {
             row = values;
             position = 0;
-            bool result = Or();
+            bool result = And();
             if (position != tokens.Count) throw new FormatException("Unexpected '" + tokens[position] + "' in $filter.");
             return result;
         }
@@ -59,29 +60,21 @@ namespace DataService
             return tokens[position++];
         }
 
-        bool Or()
-        {
-            bool value = And();
-            while (Peek() == "or") { Next(); value = And() | value; }
-            return value;
-        }
-
         bool And()
         {
-            bool value = Unary();
-            while (Peek() == "and") { Next(); value = Unary() & value; }
+            bool value = Comparison();
+            while (Peek() == "and") { Next(); value = Comparison() & value; }
             return value;
         }
 
-        bool Unary()
+        bool Comparison()
         {
-            if (Peek() == "not") { Next(); return !Unary(); }
             if (Peek() == "(")
             {
                 // A parenthesised condition, or a parenthesised operand of a comparison.
                 int start = position;
                 Next();
-                bool value = Or();
+                bool value = And();
                 if (Next() != ")") throw new FormatException("Missing ')' in $filter.");
                 if (!IsComparison(Peek())) return value;
                 position = start;
@@ -94,7 +87,7 @@ namespace DataService
 
         static bool IsComparison(string token)
         {
-            return token == "eq" || token == "ne" || token == "gt" || token == "ge" || token == "lt" || token == "le";
+            return token == "eq" || token == "gt";
         }
 
         // An operand: its kind (string, number, bool, datetime, or null for a property) and text.
@@ -109,7 +102,6 @@ namespace DataService
             }
             if (token.StartsWith("'")) return Pair("string", Unquote(token));
             if (token.StartsWith("datetime'")) return Pair("datetime", Unquote(token.Substring(8)));
-            if (token.StartsWith("guid'")) return Pair("string", Unquote(token.Substring(4)));
             if (token == "true" || token == "false") return Pair("bool", token);
             if (token == "null") return Pair("null", null);
             if (char.IsDigit(token[0]) || token[0] == '-') return Pair("number", token.TrimEnd('L', 'l', 'M', 'm', 'D', 'd', 'F', 'f'));
@@ -132,7 +124,7 @@ namespace DataService
         {
             var kind = left.Key ?? right.Key ?? "string";
             if (left.Value == null || right.Value == null)
-                return op == "eq" ? left.Value == right.Value : op == "ne" && left.Value != right.Value;
+                return op == "eq" && left.Value == right.Value;
             int order;
             switch (kind)
             {
@@ -149,15 +141,7 @@ namespace DataService
                     order = string.CompareOrdinal(left.Value, right.Value);
                     break;
             }
-            switch (op)
-            {
-                case "eq": return order == 0;
-                case "ne": return order != 0;
-                case "gt": return order > 0;
-                case "ge": return order >= 0;
-                case "lt": return order < 0;
-                default: return order <= 0;
-            }
+            return op == "eq" ? order == 0 : order > 0;
         }
     }
 }

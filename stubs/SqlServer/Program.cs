@@ -19,7 +19,7 @@ namespace SqlServer
 {
     public static class Program
     {
-        const byte PreLogin = 0x12, Login7 = 0x10, Rpc = 0x03, SqlBatch = 0x01, Attention = 0x06, Reply = 0x04;
+        const byte PreLogin = 0x12, Login7 = 0x10, Rpc = 0x03, Attention = 0x06, Reply = 0x04;
         static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 }; // SQL_Latin1_General_CP1_CI_AS
 
         public static void Main(string[] args)
@@ -286,28 +286,24 @@ namespace SqlServer
             var type = parameter.Type = reader.ReadByte();
             switch (type)
             {
-                case 0x26: case 0x68: case 0x6D: case 0x6F: // INTN, BITN, FLTN, DATETIMN
+                case 0x26: // INTN: Int and BigInt
                     parameter.TypeInfo = reader.ReadBytes(1);
                     var bytes = reader.ReadBytes(reader.ReadByte());
                     if (bytes.Length == 0) return;
-                    if (type == 0x68) parameter.Value = bytes[0] != 0;
-                    else if (type == 0x6D) parameter.Value = bytes.Length == 4 ? BitConverter.ToSingle(bytes, 0) : BitConverter.ToDouble(bytes, 0);
-                    else if (type == 0x6F) parameter.Value = new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(bytes, 0)).AddMilliseconds(BitConverter.ToUInt32(bytes, 4) * 10 / 3.0);
-                    else parameter.Value = bytes.Length == 1 ? bytes[0] : bytes.Length == 2 ? BitConverter.ToInt16(bytes, 0) : bytes.Length == 4 ? BitConverter.ToInt32(bytes, 0) : BitConverter.ToInt64(bytes, 0);
+                    parameter.Value = bytes.Length == 4 ? BitConverter.ToInt32(bytes, 0) : BitConverter.ToInt64(bytes, 0);
                     return;
-                case 0xE7: case 0xA7: // NVARCHAR, VARCHAR
+                case 0xE7: // NVARCHAR
                     parameter.TypeInfo = reader.ReadBytes(7);
-                    var encoding = type == 0xE7 ? Encoding.Unicode : Encoding.GetEncoding(1252);
                     if (BitConverter.ToUInt16(parameter.TypeInfo, 0) == 0xFFFF)
                     {
                         if (reader.ReadUInt64() == ulong.MaxValue) return; // PLP null
                         var text = new MemoryStream();
                         for (uint chunk; (chunk = reader.ReadUInt32()) != 0;) Write(text, reader.ReadBytes((int)chunk));
-                        parameter.Value = encoding.GetString(text.ToArray());
+                        parameter.Value = Encoding.Unicode.GetString(text.ToArray());
                         return;
                     }
                     var length = reader.ReadUInt16();
-                    if (length != 0xFFFF) parameter.Value = encoding.GetString(reader.ReadBytes(length));
+                    if (length != 0xFFFF) parameter.Value = Encoding.Unicode.GetString(reader.ReadBytes(length));
                     return;
                 default:
                     throw new NotSupportedException("Parameter type 0x" + type.ToString("X2") + " is not supported.");
@@ -377,7 +373,7 @@ namespace SqlServer
                     if (isNull) return new byte[] { 0xFF, 0xFF };
                     var text = value is byte[] ? Encoding.UTF8.GetString((byte[])value) : Convert.ToString(value, CultureInfo.InvariantCulture);
                     if (text.Length > 4000) text = text.Substring(0, 4000);
-                    var bytes = type == 0xE7 ? Encoding.Unicode.GetBytes(text) : Encoding.GetEncoding(1252).GetBytes(text);
+                    var bytes = Encoding.Unicode.GetBytes(text);
                     return Concat(BitConverter.GetBytes((ushort)bytes.Length), bytes);
             }
         }
