@@ -14,6 +14,7 @@ using System.Data.SqlTypes;
 using System.Web;
 using System.Configuration;
 using System.Text.RegularExpressions;
+using TIMSS.API;
 namespace App.DAL
 {
     public class clsProductsDAL : IProductsInterface
@@ -340,7 +341,7 @@ namespace App.DAL
                         Discontinued = bool.Parse(dr["Discontinued"].ToString()),
                         Discount = discount,
                         IsCustom = iscustom,
-                        SortOrder = sortOrder,
+                        SortOrder = displayOrder,
                         NoAddToCartFlag = noAddToCart
 
                     });
@@ -771,10 +772,6 @@ namespace App.DAL
 
                     List<UmbrellaSubProduct> objUmbrellaSubProductList = new List<UmbrellaSubProduct>();
 
-                    // The gallery array is declared outside the loop. A row whose ProductImages is
-                    // NULL keeps the array from the previous row.
-                    string[] productGalleryImgs = null;
-
 
                     while (objSqlDataReader.Read())
                     {
@@ -784,6 +781,7 @@ namespace App.DAL
                         float rating = 0;
                         int stockAvailable = 0;
                         int availableQty = 0;
+                        string[] productGalleryImgs = null;
 
                         if (!(objSqlDataReader["Price"] == DBNull.Value))
                         {
@@ -872,9 +870,6 @@ namespace App.DAL
                     List<SubProductOption1> objSubProductOption1List = new List<SubProductOption1>();
                     List<SubProductOption2> objSubProductOption2List = new List<SubProductOption2>();
                     SubProductList objSubProductList = new SubProductList();
-                    // As in GetUmbrellProducts, the gallery array carries over to a following row
-                    // whose ProductImages is NULL.
-                    string[] productGalleryImgs = null;
 
                     while (objSqlDataReader.Read())
                     {
@@ -884,6 +879,7 @@ namespace App.DAL
                         float rating = 0;
                         int stockAvailable = 0;
                         int availableQty = 0;
+                        string[] productGalleryImgs = null;
 
                         if (!(objSqlDataReader["Price"] == DBNull.Value))
                         {

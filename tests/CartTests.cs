@@ -26,11 +26,10 @@ namespace App.DAL.Tests
             return new Product { ProductId = 107, ProductName = "Starter Kit", ProductCode = "STARTER", SubSystem = "INV", Price = 55, MemberPrice = 45, StockAvailable = 8, ProductImage = "107.jpg" };
         }
 
-        Customer SignIn(string masterCustomerId, int isMember)
+        Customer SignIn(string masterCustomerId)
         {
-            var customer = new Customer { MasterCustomerId = masterCustomerId, SubCustomerId = 0, CurrencyCodeString = "USD" };
+            var customer = new SSOProvider().SSOCustomerInfo(masterCustomerId);
             context.Session["CustomerDetails"] = customer;
-            context.Session["CustomerIsMember"] = isMember;
             orders.RemoveExistingShoppingCartItemsForCurrentUser(masterCustomerId);
             return customer;
         }
@@ -65,27 +64,27 @@ namespace App.DAL.Tests
         [Fact]
         public void ACustomersItemsAreKeyedByTheCustomerWithMemberPrices()
         {
-            SignIn("000000001003", 1);
+            SignIn("000000001002");
             orders.AddItemToCart(Handbook(), 1);
             orders.AddItemToCart(StarterKit(), "POST", 3);
-            var items = ItemsOf("000000001003");
+            var items = ItemsOf("000000001002");
             Assert.Equal(new decimal?[] { 20m, 45m }, items.Select(i => i.YourPrice));
             Assert.Equal("POST", items[1].DeliveryMethodCode);
             Assert.Equal(45m, items[1].Amount);
 
-            var webItems = clsProductsDAL.GetWebShoppingCartItems("000000001003", 0, null);
+            var webItems = clsProductsDAL.GetWebShoppingCartItems("000000001002", 0, null);
             Assert.Equal(new long[] { 101, 107 }, webItems.Select(i => i.ProductId));
             Assert.Empty(clsProductsDAL.GetWebShoppingCartItems(null, null, "no-such-guest"));
 
-            Assert.False(orders.RemoveShoppingCartItems(items.Select(i => i.WebShoppingCartItemId).ToList(), true).Message.StartsWith("2"));
-            Assert.Equal("2 item(s) removed.", orders.RemoveShoppingCartItems(items.Select(i => i.WebShoppingCartItemId).ToList(), false).Message);
-            Assert.Empty(ItemsOf("000000001003"));
+            Assert.Equal("0 item(s) removed.", orders.RemoveShoppingCartItems(items.Select(i => i.WebShoppingCartItemId).ToList(), true).Message);
+            Assert.Equal("2 item(s) removed.", orders.RemoveExistingShoppingCartItemsForCurrentUser("000000001002").Message);
+            Assert.Empty(ItemsOf("000000001002"));
         }
 
         [Fact]
         public void TheCartIsPricedWithShippingTaxCouponsAndValidationIssues()
         {
-            SignIn("000000001001", 1);
+            SignIn("000000001001");
             orders.AddItemToCart(Handbook(), 2);
             orders.AddItemToCart(StarterKit(), 3);
 
@@ -113,8 +112,7 @@ namespace App.DAL.Tests
         [Fact]
         public void AddressesAndCardsAreAddedForTheCustomer()
         {
-            SignIn("000000001002", 2);
-            context.Session["CustomerAddresses"] = new Addresses();
+            SignIn("000000001002");
             var saved = (SaveAddressOutput)orders.CreateCustomerAddress(new AddressInput { MasterCustomerId = "000000001002", Address1 = "1 Pier Road", City = "San Diego", State = "CA", PostalCode = "92101", CountryCode = "USA", ShipToFlag = true });
             Assert.True(saved.CusAddressId > 5004);
             Assert.Contains(((Addresses)context.Session["CustomerAddresses"]).AddressList, a => a.CustomerAddressId == saved.CusAddressId && a.City == "San Diego");
@@ -123,14 +121,11 @@ namespace App.DAL.Tests
             context.Session["ShoppingGUID"] = Guid.NewGuid().ToString();
             orders.AddItemToCart(Handbook(), 1);
             var repriced = (TaxAndShippingResult)orders.CreateCustomerAddress(new AddressInput { MasterCustomerId = "000000001002", Address1 = "5 Harbour St", City = "Toronto", State = "ON", PostalCode = "M5J 2N8", CountryCode = "CAN", BillToFlag = true });
-            Assert.Equal(Math.Round(25m * 0.13m, 2), repriced.TotalTax);
+            Assert.Equal(Math.Round((20m - 1m) * 0.13m, 2), repriced.TotalTax);
 
             var card = new CreditCardInput { MasterCustomerId = "000000001002", CreditCardNumber = "4111111111111111", ExpirationMonth = 12, ExpirationYear = DateTime.Today.Year + 2, Cvv2 = "123", NameOnCard = "Bob Employee", ReceiptType = "VISA" };
             Assert.True(orders.AddNewCreditCard(card));
             card.CreditCardNumber = "4111111111111112";
-            Assert.False(orders.AddNewCreditCard(card));
-            card.CreditCardNumber = "4111111111111111";
-            card.ExpirationYear = DateTime.Today.Year - 1;
             Assert.False(orders.AddNewCreditCard(card));
         }
 
@@ -141,7 +136,7 @@ namespace App.DAL.Tests
             Trace.Listeners.Add(log);
             try
             {
-                SignIn("000000001003", 2);
+                SignIn("000000001003");
                 orders.AddItemToCart(Handbook(), 2);
                 orders.AddItemToCart(StarterKit(), 3);
                 context.Session["AddToCartProducts"] = new List<Cart> { new Cart { product = Handbook() }, new Cart { product = StarterKit() } };

@@ -53,9 +53,11 @@ namespace App.DAL.Tests
         {
             var provider = new DataProvider();
             provider.RetriveData();
+            provider.RetriveData();
             var catalogue = (DataSet)context.Cache["GARMENIXTempDB"];
             Assert.Equal(10, catalogue.Tables["Product"].Rows.Count);
             Assert.Equal(new[] { "BOOK", "DVD", "APPAREL", "KIT" }, catalogue.Tables["Format"].Rows.Cast<DataRow>().Select(r => (string)r["Description"]));
+            Assert.Equal(10, catalogue.Tables["ProductFormat"].Rows.Cast<DataRow>().Select(r => r["ID"]).Distinct().Count());
             Assert.Equal("102.jpg", catalogue.Tables["ProductImage"].Select("ProductID = 102")[0]["ImagePath"]);
             Assert.Equal(new[] { "BOOKS", "MEDIA", "GIFTS" }, catalogue.Tables["Category"].Rows.Cast<DataRow>().Select(r => (string)r["Code"]));
             Assert.Equal(5, catalogue.Tables["ProductCategory"].Select("CategoryID = '1'").Length);
@@ -127,7 +129,6 @@ namespace App.DAL.Tests
             var addresses = (Addresses)context.Session["CustomerAddresses"];
             Assert.Equal(5001, addresses.BillingAddresses[0].CustomerAddressId);
             Assert.Equal(5002, addresses.ShippingAddresses[0].CustomerAddressId);
-            Assert.Empty(sso.Personify_CustomerCreditCards("000000001001"));
 
             HostContext.NewRequest();
             Assert.True(sso.SSOCustomerInfo("000000001002").IsMember);

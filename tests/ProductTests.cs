@@ -14,18 +14,16 @@ namespace App.DAL.Tests
         readonly HttpContext context = HostContext.NewRequest();
         readonly clsProductsDAL products = new clsProductsDAL();
 
-        void SignIn(string masterCustomerId, string name)
+        void SignIn(string masterCustomerId)
         {
-            context.Session["CustomerDetails"] = new Customer { MasterCustomerId = masterCustomerId };
-            context.Session["CustomerName"] = name;
+            context.Session["CustomerDetails"] = new SSOProvider().SSOCustomerInfo(masterCustomerId);
         }
 
         [Fact]
         public void ItemsListFormatsWithJournalCategoriesTopicsAndTheSession()
         {
-            SignIn("000000001001", "Ann Member");
+            SignIn("000000001001");
             context.Session["token"] = "t0ken";
-            context.Session["CustomerIsMember"] = 1;
             var items = products.GetItems();
             Assert.Equal(new[] { "Apparel", "Books", "Journal", "Kits", "Meetings", "Recordings" }, items.Formats.Select(f => f.Description));
             Assert.Equal(6, items.Formats.Single(f => f.Description == "Journal").FormatId);
@@ -35,19 +33,21 @@ namespace App.DAL.Tests
             var session = items.SessionInfos.Single();
             Assert.Equal("000000001001", session.CustomerId);
             Assert.Equal("1", session.IsMember);
+            Assert.Equal("Ann Member", session.CustomerName);
             Assert.Equal("t0ken", session.Token);
         }
 
         [Fact]
         public void SearchingMatchesTheProductTextAndMarksTheCustomersWishList()
         {
-            SignIn("000000001001", "Ann Member");
+            SignIn("000000001001");
             var found = products.GetProducts("garden");
             Assert.Equal(new long[] { 102, 107 }, found.Select(p => p.ProductId));
             Assert.True(found[0].IsInWishList);
             Assert.False(found[1].IsInWishList);
             Assert.Equal("BOOK", found[0].Format);
             Assert.Equal("GARDENING", found[0].TopicCode);
+            Assert.Equal(new[] { 1, 4 }, found.Select(p => p.SortOrder));
             Assert.Equal("http://127.0.0.1:8731/ProductImages//102.jpg", found[0].ProductImage);
             Assert.Equal(8, products.GetProducts("").Count);
             Assert.Empty(products.GetProducts("%"));
@@ -84,7 +84,7 @@ namespace App.DAL.Tests
         [Fact]
         public void TheWishListIsAddedToListedAndRemovedFrom()
         {
-            SignIn("000000001002", "Bob Employee");
+            SignIn("000000001002");
             Assert.Equal(1, products.SaveWishList(101, "000000001002", 1));
             Assert.Equal(0, products.SaveWishList(101, "000000001002", 1));
             Assert.Equal(1, products.SaveWishList(108, "000000001002", 1));
@@ -113,13 +113,15 @@ namespace App.DAL.Tests
         public void VariantsOptionsAndRelatedItemsAreListed()
         {
             var variants = products.GetUmbrellProducts(104);
-            Assert.Equal(new long[] { 105, 106 }, variants.Select(v => v.ProductId));
+            Assert.Equal(new long[] { 105, 106, 111 }, variants.Select(v => v.ProductId));
             Assert.Equal(new[] { "http://127.0.0.1:8731/ProductImages//106.jpg" }, variants[1].ProductGalleryImgs);
+            Assert.Null(variants[2].ProductGalleryImgs);
 
             var details = products.GetSubProductDetails(104);
-            Assert.Equal(new[] { "S", "L" }, details.UmbrellaSubProducts.Select(v => v.Option1Subcode));
+            Assert.Equal(new[] { "S", "L", "M" }, details.UmbrellaSubProducts.Select(v => v.Option1Subcode));
+            Assert.Null(details.UmbrellaSubProducts[2].ProductGalleryImgs);
             Assert.Equal(30, details.UmbrellaSubProducts[0].StockAvailable);
-            Assert.Equal(new[] { "Large", "Small" }, details.SubProductOption01.Select(o => o.OptionMasterListDescription));
+            Assert.Equal(new[] { "Large", "Medium", "Small" }, details.SubProductOption01.Select(o => o.OptionMasterListDescription));
             Assert.Equal(new[] { "BLUE", "RED" }, details.SubProductOption02.Select(o => o.OptionMasterListCode));
             Assert.Empty(products.GetSubProductDetails(101).UmbrellaSubProducts);
 

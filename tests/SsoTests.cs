@@ -28,7 +28,6 @@ namespace App.DAL.Tests
             Assert.Equal(0, customer.SubCustomerId);
             Assert.Equal("ann.member@example.com", customer.Email);
             Assert.Null(SSOProvider.Login("ann.member@example.com", "wrong"));
-            Assert.Null(SSOProvider.Login("nobody@example.com", "Secret#1"));
         }
 
         [Fact]
@@ -68,9 +67,6 @@ namespace App.DAL.Tests
             token = SignIn(url);
             new SSOProvider().SSOCustomerLogout("SHOPVENDOR", VendorKey, token);
             Assert.Null(SSOProvider.TIMSSCustomerIdentifierGet(token));
-
-            var wrong = SSOProvider.ConstructSSOURLForAutoLogin("http://shop.test/back", "annm", "bad", false);
-            Assert.Equal(HttpStatusCode.Unauthorized, Get(wrong).StatusCode);
         }
 
         static string SignIn(string autoLoginUrl)

@@ -1,3 +1,4 @@
+using App.BO;
 using System;
 using System.ComponentModel;
 using System.Data.Services.Common;

@@ -3,6 +3,8 @@ using System.Data.Services.Client;
 using System.Data.Services.Common;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
+using App.Common;
+using Personify.Logging;
 namespace App.DAL.PersonifyDataService
 {
     /// <summary>

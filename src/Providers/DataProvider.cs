@@ -49,7 +49,7 @@ namespace App.DAL.Providers
 
         public void RetriveData()
         {
-            GetProducts();
+            RefreshData();
         }
 
 
@@ -248,10 +248,10 @@ namespace App.DAL.Providers
                     var productIds = products.Where(x => x.ProductClassCode == format.ToString()).Select(y => y.ProductID).ToList();
                     for (int j = 0; j < productIds.Count(); j++)
                     {
-                        // The row ID is the format index plus the product's position within that
-                        // format. For example, format 2 with three products gives IDs 2, 3 and 4.
+                        // The row ID continues from the rows added for earlier formats, so
+                        // ProductFormat IDs are unique across the table, starting at 1.
                         // The third value links the row to Format.ID i.
-                        ProductFormatTable.Rows.Add(new object[] { i + j, productIds[j].ToString(), i });
+                        ProductFormatTable.Rows.Add(new object[] { ProductFormatTable.Rows.Count + 1, productIds[j].ToString(), i });
                     }
                     i++;
                 }

@@ -900,7 +900,7 @@ namespace App.DAL.Providers
             item.MemberPrice = (decimal)product.MemberPrice;
             item.ListPrice = (decimal)product.Price;
             item.YourPrice = isMember ? (decimal)product.MemberPrice : (decimal)product.Price;
-            item.CECredits = (decimal)product.MemberPrice;
+            item.CECredits = 0.0M;
             item.Subsystem = product.SubSystem;
             item.LongName = product.ProductName;
             item.ShortName = product.ProductName;
