@@ -204,9 +204,13 @@ namespace App.DAL
             }
             catch (WebException wex)
             {
-                // The service's own error text replaces the WebException, so callers see the
-                // reply's message instead of the HTTP status text.
-                throw new Exception(GetWebExceptionErrorMessage(wex));
+                // The service's own error text replaces the WebException's message, so callers see
+                // the reply's message; without one (no reply, or an error page that is not XML) the
+                // WebException's own message stays. The WebException is kept as the inner exception.
+                string message;
+                try { message = GetWebExceptionErrorMessage(wex); }
+                catch (XmlException) { message = null; }
+                throw new Exception(string.IsNullOrEmpty(message) ? wex.Message : message, wex);
             }
         }
 

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
 using System.Linq;
+using System.Net;
 using System.Web;
 using App.BO;
 using App.DAL.PersonifyDataService;
@@ -36,6 +38,17 @@ namespace App.DAL.Tests
             var error = Assert.Throws<Exception>(() => SvcClient.Client.Post<ProductStarRatingIdParam>("ProductStarRatingAddNew",
                 new ProductStarRatingAddNewInput { ProductId = 101, MasterCustomerId = "000000001001", StarRating = 9 }));
             Assert.Equal("The star rating must be from 1 to 5.", error.Message);
+
+            var notFound = Assert.Throws<Exception>(() => new ClientOf(ConfigurationManager.AppSettings["ImagePath"]).Post<object>("missing.png", null));
+            Assert.Equal(WebExceptionStatus.ProtocolError, ((WebException)notFound.InnerException).Status);
+            var down = Assert.Throws<Exception>(() => new ClientOf("http://127.0.0.1:1/").Post<object>("GetProductListing", null));
+            Assert.Equal(WebExceptionStatus.ConnectFailure, ((WebException)down.InnerException).Status);
+            Assert.NotEmpty(down.Message);
+        }
+
+        class ClientOf : SvcClient
+        {
+            public ClientOf(string serviceUrl) { ServiceUri = new Uri(serviceUrl); }
         }
 
         [Fact]
