@@ -1,5 +1,6 @@
 -- Sample data: the product ids are the data-service stand-in's (stubs/DataService/data.xml), but for
--- 111, a t-shirt variant with no images, which only the database holds.
+-- 111, a t-shirt variant with no images, which only the database holds. An unrated product's Rating
+-- is NULL.
 USE products;
 
 INSERT INTO Format (ID, Code, Description, SubSystem) VALUES
@@ -15,15 +16,15 @@ INSERT INTO Product (ID, ProductCode, Name, FormatID, Price, MemberPrice, CartDe
                      Rating, RatingCount, IsMemberOnly, IsUmbrellaProduct, ParentProductId, IsFeatureProduct, Discontinued, Discount, Option1, Option2) VALUES
   (101, 'HANDBOOK', 'The Member''s Handbook', 1, 25.00, 20.00, 'Handbook', 'Everything a <i>member</i> needs to know.', '<p>The <b>complete</b> guide to membership &amp; more.</p>', 40, '101.jpg', 4.0, 3, FALSE, FALSE, 0, TRUE, FALSE, 20, NULL, NULL),
   (102, 'GARDEN', 'Garden Design Basics', 1, 35.00, 28.00, 'Garden', 'Plan a garden in a weekend.', 'Plans, plants and paths.', 12, '102.jpg', 4.0, 1, FALSE, FALSE, 0, TRUE, FALSE, 20, NULL, NULL),
-  (103, 'CONF-DVD', 'Annual Conference Recording', 2, 49.99, 39.99, 'Conference', 'All the keynotes.', 'Every keynote of the annual conference.', 5, '103.jpg', 0, 0, FALSE, FALSE, 0, TRUE, FALSE, 20, NULL, NULL),
-  (104, 'TSHIRT', 'Logo T-Shirt', 3, 18.00, 15.00, 'T-Shirt', 'Cotton, with the logo.', 'A cotton t-shirt with the logo.', 55, '104.jpg', 0, 0, FALSE, TRUE, 0, FALSE, FALSE, NULL, NULL, NULL),
-  (105, 'TSHIRT-S-BLUE', 'Logo T-Shirt, Small Blue', 3, 18.00, 15.00, 'T-Shirt S', 'Small, blue.', 'Small, blue.', 30, '105.jpg', 0, 0, FALSE, FALSE, 104, FALSE, FALSE, NULL, 'S', 'BLUE'),
-  (106, 'TSHIRT-L-RED', 'Logo T-Shirt, Large Red', 3, 20.00, 16.00, 'T-Shirt L', 'Large, red.', 'Large, red.', 25, '106.jpg', 0, 0, FALSE, FALSE, 104, FALSE, FALSE, NULL, 'L', 'RED'),
-  (111, 'TSHIRT-M-BLUE', 'Logo T-Shirt, Medium Blue', 3, 18.00, 15.00, 'T-Shirt M', 'Medium, blue.', 'Medium, blue.', 10, '111.jpg', 0, 0, FALSE, FALSE, 104, FALSE, FALSE, NULL, 'M', 'BLUE'),
-  (107, 'STARTER', 'Starter Kit', 4, 55.00, 45.00, 'Starter Kit', 'The handbook and the garden book.', 'Both books at a lower price.', 8, '107.jpg', 0, 0, FALSE, FALSE, 0, TRUE, FALSE, 12.5, NULL, NULL),
-  (108, 'ALMANAC', 'Members-only Almanac', 1, 15.00, 10.00, 'Almanac', 'The year ahead.', 'Dates and data for the year ahead.', 60, '108.jpg', 0, 0, TRUE, FALSE, 0, FALSE, FALSE, NULL, NULL, NULL),
-  (109, 'GIFTCARD', 'Gift Card', 1, 50.00, 50.00, 'Gift Card', 'A gift for any occasion.', 'Spend it on anything in the shop.', 999, '109.jpg', 0, 0, FALSE, FALSE, 0, FALSE, FALSE, NULL, NULL, NULL),
-  (110, 'OLDGUIDE', 'Out-of-print Guide', 1, 12.00, 10.00, 'Old Guide', 'No longer printed.', 'No longer printed.', 0, '110.jpg', 0, 0, FALSE, FALSE, 0, FALSE, TRUE, NULL, NULL, NULL);
+  (103, 'CONF-DVD', 'Annual Conference Recording', 2, 49.99, 39.99, 'Conference', 'All the keynotes.', 'Every keynote of the annual conference.', 5, '103.jpg', NULL, 0, FALSE, FALSE, 0, TRUE, FALSE, 20, NULL, NULL),
+  (104, 'TSHIRT', 'Logo T-Shirt', 3, 18.00, 15.00, 'T-Shirt', 'Cotton, with the logo.', 'A cotton t-shirt with the logo.', 55, '104.jpg', NULL, 0, FALSE, TRUE, 0, FALSE, FALSE, NULL, NULL, NULL),
+  (105, 'TSHIRT-S-BLUE', 'Logo T-Shirt, Small Blue', 3, 18.00, 15.00, 'T-Shirt S', 'Small, blue.', 'Small, blue.', 30, '105.jpg', NULL, 0, FALSE, FALSE, 104, FALSE, FALSE, NULL, 'S', 'BLUE'),
+  (106, 'TSHIRT-L-RED', 'Logo T-Shirt, Large Red', 3, 20.00, 16.00, 'T-Shirt L', 'Large, red.', 'Large, red.', 25, '106.jpg', NULL, 0, FALSE, FALSE, 104, FALSE, FALSE, NULL, 'L', 'RED'),
+  (111, 'TSHIRT-M-BLUE', 'Logo T-Shirt, Medium Blue', 3, 18.00, 15.00, 'T-Shirt M', 'Medium, blue.', 'Medium, blue.', 10, '111.jpg', NULL, 0, FALSE, FALSE, 104, FALSE, FALSE, NULL, 'M', 'BLUE'),
+  (107, 'STARTER', 'Starter Kit', 4, 55.00, 45.00, 'Starter Kit', 'The handbook and the garden book.', 'Both books at a lower price.', 8, '107.jpg', NULL, 0, FALSE, FALSE, 0, TRUE, FALSE, 12.5, NULL, NULL),
+  (108, 'ALMANAC', 'Members-only Almanac', 1, 15.00, 10.00, 'Almanac', 'The year ahead.', 'Dates and data for the year ahead.', 60, '108.jpg', NULL, 0, TRUE, FALSE, 0, FALSE, FALSE, NULL, NULL, NULL),
+  (109, 'GIFTCARD', 'Gift Card', 1, 50.00, 50.00, 'Gift Card', 'A gift for any occasion.', 'Spend it on anything in the shop.', 999, '109.jpg', NULL, 0, FALSE, FALSE, 0, FALSE, FALSE, NULL, NULL, NULL),
+  (110, 'OLDGUIDE', 'Out-of-print Guide', 1, 12.00, 10.00, 'Old Guide', 'No longer printed.', 'No longer printed.', 0, '110.jpg', NULL, 0, FALSE, FALSE, 0, FALSE, TRUE, NULL, NULL, NULL);
 
 INSERT INTO ProductImage (ProductID, ImagePath) VALUES
   (101, '101.jpg'), (101, '101-back.jpg'), (102, '102.jpg'), (103, '103.jpg'), (104, '104.jpg'), (105, '105.jpg'),

@@ -185,7 +185,7 @@ namespace App.DAL
                 // The "Date" in the log entry is the time this DAL object was constructed, not the
                 // time of the error. The two leading characters are a line feed and a carriage
                 // return.
-                AppLog.Write(Convert.ToChar(10) + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
+                AppLog.Write(Convert.ToChar(10).ToString() + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
                 return null;
             }
         }
@@ -318,7 +318,7 @@ namespace App.DAL
                         StockAvailable = stockavailable,
                         AvailableQty = availqty,
                         ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + "" + dr["ThumbImage"].ToString(),
-                        Rating = float.Parse(dr["Rating"].ToString()),
+                        Rating = rating,
                         RatingCount = Convert.ToInt32(dr["RatingCount"].ToString()),
                         IsMemberOnly = bool.Parse(dr["IsMemberOnly"].ToString()),
                         TopicCategoryIds = strTopicsCatID,
@@ -458,7 +458,7 @@ namespace App.DAL
                         objProduct.StockAvailable = stockAvailable;
                         objProduct.AvailableQty = availableQty;
                         objProduct.ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + "" + objSqlDataReader["ThumbImage"].ToString();
-                        objProduct.Rating = float.Parse(objSqlDataReader["Rating"].ToString());
+                        objProduct.Rating = rating;
                         objProduct.RatingCount = Convert.ToInt32(objSqlDataReader["RatingCount"].ToString());
                         objProduct.IsMemberOnly = bool.Parse(objSqlDataReader["IsMemberOnly"].ToString());
                         objProduct.ProductGalleryImgs = productGalleryImgs;
@@ -519,7 +519,7 @@ namespace App.DAL
             }
             catch (Exception ex)
             {
-                AppLog.Write(Convert.ToChar(10) + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
+                AppLog.Write(Convert.ToChar(10).ToString() + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
                 return null;
             }
         }
@@ -565,7 +565,7 @@ namespace App.DAL
             }
             catch (Exception ex)
             {
-                AppLog.Write(Convert.ToChar(10) + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
+                AppLog.Write(Convert.ToChar(10).ToString() + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
                 return 0;
             }
         }
@@ -602,7 +602,7 @@ namespace App.DAL
             }
             catch (Exception ex)
             {
-                AppLog.Write(Convert.ToChar(10) + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
+                AppLog.Write(Convert.ToChar(10).ToString() + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
                 return -101;
             }
         }
@@ -685,7 +685,7 @@ namespace App.DAL
                             StockAvailable = stockAvailable,
                             AvailableQty = availableQty,
                             ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + "" + objSqlDataReader["ThumbImage"].ToString(),
-                            Rating = float.Parse(objSqlDataReader["Rating"].ToString()),
+                            Rating = rating,
                             RatingCount = Convert.ToInt32(objSqlDataReader["RatingCount"].ToString()),
                             IsMemberOnly = bool.Parse(objSqlDataReader["IsMemberOnly"].ToString()),
                             IsInWishList = Convert.ToBoolean(objSqlDataReader["IsInWishlist"].ToString())
@@ -700,7 +700,7 @@ namespace App.DAL
             }
             catch (Exception ex)
             {
-                AppLog.Write(Convert.ToChar(10) + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
+                AppLog.Write(Convert.ToChar(10).ToString() + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
                 return null;
             }
         }
@@ -828,7 +828,7 @@ namespace App.DAL
                             StockAvailable = stockAvailable,
                             AvailableQty = availableQty,
                             ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + "" + objSqlDataReader["ThumbImage"].ToString(),
-                            Rating = float.Parse(objSqlDataReader["Rating"].ToString()),
+                            Rating = rating,
                             IsMemberOnly = bool.Parse(objSqlDataReader["IsMemberOnly"].ToString()),
                             IsInWishList = Convert.ToBoolean(objSqlDataReader["IsInWishlist"].ToString()),
                             ProductGalleryImgs = productGalleryImgs
@@ -840,7 +840,7 @@ namespace App.DAL
             }
             catch (Exception ex)
             {
-                AppLog.Write(Convert.ToChar(10) + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
+                AppLog.Write(Convert.ToChar(10).ToString() + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
                 return null;
             }
         }
@@ -927,7 +927,7 @@ namespace App.DAL
                             StockAvailable = stockAvailable,
                             AvailableQty = availableQty,
                             ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + "" + objSqlDataReader["ThumbImage"].ToString(),
-                            Rating = float.Parse(objSqlDataReader["Rating"].ToString()),
+                            Rating = rating,
                             RatingCount = Convert.ToInt32(objSqlDataReader["RatingCount"].ToString()),
                             IsMemberOnly = bool.Parse(objSqlDataReader["MembersOnly"].ToString()),
                             IsInWishList = Convert.ToBoolean(objSqlDataReader["IsInWishlist"].ToString()),
@@ -969,7 +969,7 @@ namespace App.DAL
             }
             catch (Exception ex)
             {
-                AppLog.Write(Convert.ToChar(10) + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
+                AppLog.Write(Convert.ToChar(10).ToString() + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
                 return null;
             }
         }
@@ -1015,7 +1015,7 @@ namespace App.DAL
                                     StockAvailable = dr["StockAvailable"] != DBNull.Value ? Convert.ToInt32(dr["StockAvailable"].ToString()) : 0,
                                     AvailableQty = dr["AvailableInQty"] != DBNull.Value ? Convert.ToInt32(dr["AvailableInQty"].ToString()) : 0,
                                     ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + "" + dr["ThumbImage"].ToString(),
-                                    Rating = float.Parse(dr["Rating"].ToString()),
+                                    Rating = dr["Rating"] != DBNull.Value ? float.Parse(dr["Rating"].ToString()) : 0,
                                     RatingCount = Convert.ToInt32(dr["RatingCount"].ToString()),
                                     IsMemberOnly = Convert.ToBoolean(dr["IsMemberOnly"]),
                                     IsUmbrellaProduct = Convert.ToBoolean(dr["IsUmbrellaProduct"]),
@@ -1040,7 +1040,7 @@ namespace App.DAL
             }
             catch (Exception ex)
             {
-                AppLog.Write(Convert.ToChar(10) + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
+                AppLog.Write(Convert.ToChar(10).ToString() + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
                 return null;
             }
         }
@@ -1081,7 +1081,7 @@ namespace App.DAL
                                     StockAvailable = dr["StockAvailable"] != DBNull.Value? int.Parse(dr["StockAvailable"].ToString()):0,
                                     AvailableQty = dr["AvailableInQty"] != DBNull.Value? int.Parse(dr["AvailableInQty"].ToString()):0,
                                     ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString()+"/"+ "" + dr["ThumbImage"].ToString(),
-                                    Rating = float.Parse(dr["Rating"].ToString()),
+                                    Rating = dr["Rating"] != DBNull.Value ? float.Parse(dr["Rating"].ToString()) : 0,
                                     RatingCount = Convert.ToInt32(dr["RatingCount"].ToString()),
                                     IsMemberOnly = bool.Parse(dr["IsMemberOnly"].ToString()),
                                     IsUmbrellaProduct = bool.Parse(dr["IsUmbrellaProduct"].ToString()),
@@ -1109,7 +1109,7 @@ namespace App.DAL
             }
             catch (Exception ex)
             {
-                AppLog.Write(Convert.ToChar(10) + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
+                AppLog.Write(Convert.ToChar(10).ToString() + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
                 return null;
             }
         }
@@ -1143,7 +1143,7 @@ namespace App.DAL
             }
             catch (Exception ex)
             {
-                AppLog.Write(Convert.ToChar(10) + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
+                AppLog.Write(Convert.ToChar(10).ToString() + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
                 return -101;
             }
         }
@@ -1185,7 +1185,7 @@ namespace App.DAL
                                     StockAvailable = dr["StockAvailable"] != DBNull.Value? int.Parse(dr["StockAvailable"].ToString()):0,
                                     AvailableQty = dr["AvailableInQty"] != DBNull.Value? int.Parse(dr["AvailableInQty"].ToString()):0,
                                     ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString()+"/"+ "" + dr["ThumbImage"].ToString(),
-                                    Rating = float.Parse(dr["Rating"].ToString()),
+                                    Rating = dr["Rating"] != DBNull.Value ? float.Parse(dr["Rating"].ToString()) : 0,
                                     RatingCount = Convert.ToInt32(dr["RatingCount"].ToString()),
                                     IsMemberOnly = bool.Parse(dr["IsMemberOnly"].ToString()),
                                     IsUmbrellaProduct = bool.Parse(dr["IsUmbrellaProduct"].ToString()),
@@ -1212,7 +1212,7 @@ namespace App.DAL
             }
             catch (Exception ex)
             {
-                AppLog.Write(Convert.ToChar(10) + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
+                AppLog.Write(Convert.ToChar(10).ToString() + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
                 return null;
             }
         }
@@ -1281,7 +1281,7 @@ namespace App.DAL
             }
             catch (Exception ex)
             {
-                AppLog.Write(Convert.ToChar(10) + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
+                AppLog.Write(Convert.ToChar(10).ToString() + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
                 return null;
             }
         }
@@ -1323,7 +1323,7 @@ namespace App.DAL
             }
             catch (Exception ex)
             {
-                AppLog.Write(Convert.ToChar(10) + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
+                AppLog.Write(Convert.ToChar(10).ToString() + Convert.ToChar(13) + "Date :" + USDate + Convert.ToChar(10) + Convert.ToChar(13) + "Error : ", AppLog.LogMessageType.Error, ex, GetType());
                 return null;
             }
         }

@@ -48,6 +48,7 @@ namespace App.DAL.Tests
             Assert.Equal("BOOK", found[0].Format);
             Assert.Equal("GARDENING", found[0].TopicCode);
             Assert.Equal(new[] { 1, 4 }, found.Select(p => p.SortOrder));
+            Assert.Equal(new[] { 4f, 0f }, found.Select(p => p.Rating));
             Assert.Equal("http://127.0.0.1:8731/ProductImages//102.jpg", found[0].ProductImage);
             Assert.Equal(8, products.GetProducts("").Count);
             Assert.Empty(products.GetProducts("%"));
