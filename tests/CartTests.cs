@@ -107,6 +107,7 @@ namespace App.DAL.Tests
             var shipping = (CalculateShippingAndTaxForCartOutput)orders.GetShippingAndTaxForCart(new Address { CountryCode = "CAN", PostalCode = "M5H 1A1" });
             Assert.Equal(9m + 1.5m * 5, shipping.ShippingAmount);
             Assert.Equal(Math.Round(175m * 0.13m, 2), shipping.TaxAmount);
+            Assert.NotNull(orders.GetShippingAndTaxForCart());
         }
 
         [Fact]
@@ -164,6 +165,13 @@ namespace App.DAL.Tests
                 Assert.Null(context.Session["ShoppingGUID"]);
                 Assert.Equal(stock - 2, new clsProductsDAL().GetProducts(107L).StockAvailable);
                 Assert.Empty(ItemsOf("000000001003"));
+
+                orders.AddItemToCart(Handbook(), 1);
+                context.Session["AddToCartProducts"] = new List<Cart> { new Cart { product = Handbook() } };
+                orders.GetTaxAmount("POST");
+                var unpaid = (OrderSummary)orders.CreateOrder(new Order { ShipMasterCustomerID = "000000001003", BillAddressID = 5004, ShipViaCode = "POST" });
+                Assert.Null(unpaid.PartialCrediCardNumber);
+                Assert.Null(context.Session["ShoppingGUID"]);
             }
             finally
             {

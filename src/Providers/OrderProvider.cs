@@ -127,12 +127,13 @@ namespace App.DAL.Providers
                         HttpContext.Current.Session["CustomerAddresses"] = null;
                         SSOProvider ssoProvider = new SSOProvider(); ssoProvider.Personify_CustomerAddresss(address.MasterCustomerId);
                     }
-                // When the new address is a billing address, the cart order is repriced and that
-                // tax and shipping result is returned instead of the saved address output, so
-                // callers get a different type back.
+                // When the new address is a billing address, the cart order is repriced with the
+                // ship-via code it was last priced with, and that tax and shipping result is
+                // returned instead of the saved address output, so callers get a different type back.
                 if(address.BillToFlag ?? false)
                 {
-                    return GetTaxAmount("123");
+                    var summary = HttpContext.Current.Session["ShoppingCartOrderSummaryOutput"] as ShoppingCartOrderSummaryOutput;
+                    return GetTaxAmount(summary != null ? summary.ShipViaCode : null);
                 }
                 return output;
             }
@@ -242,13 +243,13 @@ namespace App.DAL.Providers
                     // element added to the request would be logged as is unless it is added to
                     // this pattern.
                     otbj1 = Regex.Replace(otbj1, @"<(CreditCardNumber|Cvv2)>[^<]*</\1>", "<$1>****</$1>");
-                    AppLog.Write((Convert.ToChar(10) + Convert.ToChar(13)).ToString() + "Date :" + Convert.ToChar(10).ToString() + Convert.ToChar(13).ToString() + "Info : " + "SaveOrderRequest Object : ", AppLog.LogMessageType.Information, new Exception(otbj1), GetType());
+                    AppLog.Write(Convert.ToChar(10).ToString() + Convert.ToChar(13).ToString() + "Date :" + Convert.ToChar(10).ToString() + Convert.ToChar(13).ToString() + "Info : " + "SaveOrderRequest Object : ", AppLog.LogMessageType.Information, new Exception(otbj1), GetType());
                 }
                 var orderResponse = SvcClient.Client.Post<CreateOrderOutput>("SaveShoppingCartOrder", order);
                 if (ConfigurationManager.AppSettings["UseLog"] != null && ConfigurationManager.AppSettings["UseLog"] == "1")
                 {
                     string otbj2 = ReadObject(orderResponse);
-                    AppLog.Write((Convert.ToChar(10) + Convert.ToChar(13)).ToString() + "Date :" + Convert.ToChar(10).ToString() + Convert.ToChar(13).ToString() + "Info : " + "SaveOrderRequest Object : ", AppLog.LogMessageType.Information, new Exception(otbj2), GetType());
+                    AppLog.Write(Convert.ToChar(10).ToString() + Convert.ToChar(13).ToString() + "Date :" + Convert.ToChar(10).ToString() + Convert.ToChar(13).ToString() + "Info : " + "SaveOrderRequest Object : ", AppLog.LogMessageType.Information, new Exception(otbj2), GetType());
                 }
                 // A null order number means the save failed; the first validation issue's message
                 // then becomes the exception message, so the response is expected to carry at
@@ -337,11 +338,11 @@ namespace App.DAL.Providers
                         NumberOfItems = updateResponse.NumberOfItems,
                         OrderNumber = updateResponse.OrderNumber,
                         PartialBankAccountNumber = updateResponse.PartialBankAccountNumber,
-                        PartialCrediCardNumber = o.Payment.CreditCardNumber.Substring(o.Payment.CreditCardNumber.Length - 4),
+                        PartialCrediCardNumber = o.Payment != null ? o.Payment.CreditCardNumber.Substring(o.Payment.CreditCardNumber.Length - 4) : null,
                         ReceiptAmount = updateResponse.ReceiptAmount,
                         ReceiptCurrency = updateResponse.ReceiptCurrency,
                         ReceiptDate = DateTime.Now,
-                        ReceiptType = o.Payment.ReceiptType,
+                        ReceiptType = o.Payment != null ? o.Payment.ReceiptType : null,
                         ShipAddress = updateResponse.ShipAddress,
                         ShippingAmount = updateResponse.ShippingAmount,
                         ShipViaCode = shipcode,
@@ -371,14 +372,14 @@ namespace App.DAL.Providers
 
                 // The trace of the whole run is written even on success, under the error message
                 // type.
-                AppLog.Write((Convert.ToChar(10) + Convert.ToChar(13)).ToString() + "Date :" + DateTime.Now.ToString() + Convert.ToChar(10).ToString() + Convert.ToChar(13).ToString() + "Info : ", AppLog.LogMessageType.Error, new Exception(sb.ToString()), GetType());
+                AppLog.Write(Convert.ToChar(10).ToString() + Convert.ToChar(13).ToString() + "Date :" + DateTime.Now.ToString() + Convert.ToChar(10).ToString() + Convert.ToChar(13).ToString() + "Info : ", AppLog.LogMessageType.Error, new Exception(sb.ToString()), GetType());
                 return po;
             }
             catch (Exception ex)
             {
                 // The same trace is written on failure so the log shows how far the order got
                 // before it failed, and the exception is rethrown unchanged.
-                AppLog.Write((Convert.ToChar(10) + Convert.ToChar(13)).ToString() + "Date :" + DateTime.Now.ToString() + Convert.ToChar(10).ToString() + Convert.ToChar(13).ToString() + "Error : ", AppLog.LogMessageType.Error, new Exception(sb.ToString()), GetType());
+                AppLog.Write(Convert.ToChar(10).ToString() + Convert.ToChar(13).ToString() + "Date :" + DateTime.Now.ToString() + Convert.ToChar(10).ToString() + Convert.ToChar(13).ToString() + "Error : ", AppLog.LogMessageType.Error, new Exception(sb.ToString()), GetType());
                 throw;
             }
         }
@@ -417,8 +418,7 @@ namespace App.DAL.Providers
             {
                 List<Countries> countries1 = new List<Countries>();
                 // Countries are cached in application state, shared by all users, and are never
-                // refreshed while the application runs. Any failure while loading returns null
-                // instead of throwing.
+                // refreshed while the application runs. A load failure is rethrown.
                 if (HttpContext.Current.Application["Countries"] != null)
                 {
                     return (List<Countries>)HttpContext.Current.Application["Countries"];
@@ -434,9 +434,9 @@ namespace App.DAL.Providers
                     return countries1;
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                return null;
+                throw;
             }
         }
 
@@ -450,7 +450,7 @@ namespace App.DAL.Providers
             try
             {
                 // States are cached in application state for all users, in the same way as
-                // countries, but a load failure is rethrown here.
+                // countries.
                 if (System.Web.HttpContext.Current.Application["States"] != null)
                 {
                     return (List<States>)System.Web.HttpContext.Current.Application["States"];
@@ -825,8 +825,9 @@ namespace App.DAL.Providers
                 List<Cart> list = new List<Cart>();
                 if (customer == null)
                 {
-                     // A guest cart is looked up by the session shopping GUID, so a guest without
-                     // a GUID in session fails here and the method returns null.
+                     // A guest cart is looked up by the session shopping GUID; a guest without a
+                     // GUID in session has added nothing, so the cart is empty.
+                     if (HttpContext.Current.Session["ShoppingGUID"] != null)
                      items = SvcClient.Client.Context.WebShoppingCartItems
                                                             .Where(w => w.AnonymousUserId == HttpContext.Current.Session["ShoppingGUID"].ToString()).ToList();
                     
@@ -849,10 +850,9 @@ namespace App.DAL.Providers
                 }
                 return list;
             }
-            catch(Exception ex)
+            catch(Exception)
             {
-                // Any failure returns null instead of an empty list, so callers must handle both.
-                return null;
+                throw;
             }                                   
         }
 
@@ -984,8 +984,8 @@ namespace App.DAL.Providers
         /// <returns>object</returns>
         public object GetShippingAndTaxForCart(Address shippingAddress = null)
         {
-            // This needs a signed-in customer and a shipping address; the country is read without
-            // a null check.
+            // This needs a signed-in customer; without a shipping address the country and postal
+            // code are empty.
             Customer customer = (Customer)HttpContext.Current.Session["CustomerDetails"];
             string postalCode = string.Empty;
             
@@ -996,7 +996,7 @@ namespace App.DAL.Providers
             {
                 MasterCustomerId = customer.MasterCustomerId,
                 SubCustomerId = 0,
-                ShipToCountry = shippingAddress.CountryCode,
+                ShipToCountry = shippingAddress != null ? shippingAddress.CountryCode : string.Empty,
                 ShipToPostalCode = postalCode,
                 InternalKey = "",
                 NavigationKey = ""

@@ -1,5 +1,6 @@
 // The data-service stand-in's shopping-cart orders: created from the customer's cart, updated with
-// a ship-via code, a bill address and responses to validation issues, and saved with a payment.
+// a ship-via code, a bill address and responses to validation issues, and saved with a payment, or
+// without one with its balance due.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -67,7 +68,7 @@ namespace DataService
             var summary = Summarize(order);
             var problem = summary.Details.Count == 0 ? "The cart is empty."
                 : summary.ShoppingCartOrderSummaryVI.Where(v => v.ResponseRequired == true && v.Responded != true).Select(v => "A response is needed: " + v.Caption + ".").FirstOrDefault()
-                ?? CardProblem(input.CreditCardNumber, input.ExpirationMonth, input.ExpirationYear, input.Cvv2);
+                ?? (input.CreditCardNumber == null ? null : CardProblem(input.CreditCardNumber, input.ExpirationMonth, input.ExpirationYear, input.Cvv2));
             if (problem != null)
             {
                 var output = new CreateOrderOutput();
