@@ -397,9 +397,9 @@ namespace App.DAL.Providers
                 // IDs continue from the current row count, and rows are only ever appended. This
                 // keeps numbering unique across calls for different categories, starting at 1.
                 int i = ProductTopicTable.Rows.Count + 1;
-                // The topic is found by code alone. If two categories share a topic code, the
-                // first Topic row added wins.
-                var topicId = TopicTable.Select("Code='" + topiccode + "'").FirstOrDefault()[0].ToString();
+                // The topic is found by its category and code, since two categories may share a
+                // topic code.
+                var topicId = TopicTable.Select("CategoryID=" + categoryid + " AND Code='" + topiccode + "'").FirstOrDefault()[0].ToString();
                 foreach (ProductListingItem product in products)
                 {
                     ProductTopicTable.Rows.Add(new object[] { i++, product.ProductID, topicId,categoryid });

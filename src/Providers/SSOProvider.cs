@@ -79,6 +79,8 @@ namespace App.DAL.Providers
                 result = SvcClient.Client.Context.CustomerInfos.Where(c => c.MasterCustomerId == masterid).ToList();
                 //Bind Customer Info
                 var customerInfo = result.FirstOrDefault();
+                // A customer id with no customer record gives no customer, as Login does.
+                if (customerInfo == null) return null;
                 string FullNameCustomer = customerInfo.FirstName + " " + customerInfo.LastName;
                 HttpContext.Current.Session["CustomerName"] = FullNameCustomer;
 
