@@ -131,7 +131,7 @@ namespace App.DAL
 
         private NetworkCredential GetNetworkCredentials()
         {
-            var cred = (NetworkCredential) null;
+            NetworkCredential cred = null;
             var username = ConfigurationManager.AppSettings[C_Username_Key];
             var password = ConfigurationManager.AppSettings[C_Password_Key];
 

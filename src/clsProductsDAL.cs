@@ -231,7 +231,6 @@ namespace App.DAL
                     int stockavailable = 0;
                     int availqty = 0;
                     int discount = 0;
-                    int sortOrder = 0;
                     string strFormats = "";
                     string strCategories = "";
                     string strTopics = "";
@@ -292,7 +291,7 @@ namespace App.DAL
                     {
                         // Math.Round uses banker's rounding here. For example, 2.5 becomes 2 and
                         // 3.5 becomes 4, so a discount of 12.5 shows as 12.
-                        discount = discount = int.Parse(Math.Round(Convert.ToDouble(dr["Discount"])).ToString());
+                        discount = int.Parse(Math.Round(Convert.ToDouble(dr["Discount"])).ToString());
                     }
                     int displayOrder = 0;
                     if (lstapplicationCodes != null)
@@ -317,7 +316,7 @@ namespace App.DAL
                         LongDescription = dr["LongDesc"].ToString(),
                         StockAvailable = stockavailable,
                         AvailableQty = availqty,
-                        ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + "" + dr["ThumbImage"].ToString(),
+                        ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + dr["ThumbImage"].ToString(),
                         Rating = rating,
                         RatingCount = Convert.ToInt32(dr["RatingCount"].ToString()),
                         IsMemberOnly = bool.Parse(dr["IsMemberOnly"].ToString()),
@@ -383,7 +382,6 @@ namespace App.DAL
                     // returned, not null. Callers cannot tell "not found" from the Product's
                     // existence alone.
                     Product objProduct = new Product();
-                    Components objComponents = new Components();
 
                     while (objSqlDataReader.Read())
                     {
@@ -427,7 +425,7 @@ namespace App.DAL
 
                             for (int i = 0; i < productGalleryImgs.Length; i++)
                             {
-                                productGalleryImgs[i] = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + "" + productGalleryImgs[i];
+                                productGalleryImgs[i] = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + productGalleryImgs[i];
                             }
                         }
 
@@ -457,7 +455,7 @@ namespace App.DAL
                         objProduct.LongDescription = objSqlDataReader["LongDesc"].ToString();
                         objProduct.StockAvailable = stockAvailable;
                         objProduct.AvailableQty = availableQty;
-                        objProduct.ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + "" + objSqlDataReader["ThumbImage"].ToString();
+                        objProduct.ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + objSqlDataReader["ThumbImage"].ToString();
                         objProduct.Rating = rating;
                         objProduct.RatingCount = Convert.ToInt32(objSqlDataReader["RatingCount"].ToString());
                         objProduct.IsMemberOnly = bool.Parse(objSqlDataReader["IsMemberOnly"].ToString());
@@ -544,9 +542,6 @@ namespace App.DAL
                         objSQLHelper.objConnection.Open();
                     }
                     SqlDataReader objSqlDataReader = objSqlCommand.ExecuteReader();
-
-                    Product objProduct = new Product();
-                    Components objComponents = new Components();
 
                     while (objSqlDataReader.Read())
                     {
@@ -684,7 +679,7 @@ namespace App.DAL
                             LongDescription = objSqlDataReader["LongDesc"].ToString(),
                             StockAvailable = stockAvailable,
                             AvailableQty = availableQty,
-                            ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + "" + objSqlDataReader["ThumbImage"].ToString(),
+                            ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + objSqlDataReader["ThumbImage"].ToString(),
                             Rating = rating,
                             RatingCount = Convert.ToInt32(objSqlDataReader["RatingCount"].ToString()),
                             IsMemberOnly = bool.Parse(objSqlDataReader["IsMemberOnly"].ToString()),
@@ -718,7 +713,6 @@ namespace App.DAL
                 OrderSummary currentCart = System.Web.HttpContext.Current.Session["OrderProducts"] as OrderSummary;
                 using (objSQLHelper.objConnection)
                 {
-                    string result = string.Empty;
                     // Each line is its own command with no enclosing transaction. If a later line
                     // fails, updates already made for earlier lines stay in the database, and null
                     // is returned.
@@ -737,11 +731,10 @@ namespace App.DAL
                         {
                             objSQLHelper.objConnection.Open();
                         }
-                        result = objSqlCommand.ExecuteNonQuery().ToString();
+                        objSqlCommand.ExecuteNonQuery();
                     }
 
-                    // "Updated" is returned whatever row counts the procedure reports. The
-                    // per-line result is overwritten each time round.
+                    // "Updated" is returned whatever row counts the procedure reports.
                     return "Updated";
                 }
             }
@@ -777,7 +770,7 @@ namespace App.DAL
                     {
 
                         float price = 0;
-                        float desPrice = 0;
+                        float memberPrice = 0;
                         float rating = 0;
                         int stockAvailable = 0;
                         int availableQty = 0;
@@ -789,7 +782,7 @@ namespace App.DAL
                         }
                         if (!(objSqlDataReader["MemberPrice"] == DBNull.Value))
                         {
-                            desPrice = float.Parse(objSqlDataReader["MemberPrice"].ToString());
+                            memberPrice = float.Parse(objSqlDataReader["MemberPrice"].ToString());
                         }
                         if (!(objSqlDataReader["StockAvailable"] == DBNull.Value))
                         {
@@ -813,7 +806,7 @@ namespace App.DAL
 
                             for (int i = 0; i < productGalleryImgs.Length; i++)
                             {
-                                productGalleryImgs[i] = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + "" + productGalleryImgs[i];
+                                productGalleryImgs[i] = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + productGalleryImgs[i];
                             }
                         }
                         objUmbrellaSubProductList.Add(new UmbrellaSubProduct
@@ -821,13 +814,13 @@ namespace App.DAL
                             ProductId = int.Parse(objSqlDataReader["ID"].ToString()),
                             ProductName = objSqlDataReader["Name"].ToString(),
                             Price = price,
-                            MemberPrice = desPrice,
+                            MemberPrice = memberPrice,
                             CartDescription = objSqlDataReader["CartDesc"].ToString(),
                             ShortDescription = objSqlDataReader["ShortDesc"].ToString(),
                             LongDescription = objSqlDataReader["LongDesc"].ToString(),
                             StockAvailable = stockAvailable,
                             AvailableQty = availableQty,
-                            ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + "" + objSqlDataReader["ThumbImage"].ToString(),
+                            ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + objSqlDataReader["ThumbImage"].ToString(),
                             Rating = rating,
                             IsMemberOnly = bool.Parse(objSqlDataReader["IsMemberOnly"].ToString()),
                             IsInWishList = Convert.ToBoolean(objSqlDataReader["IsInWishlist"].ToString()),
@@ -875,7 +868,7 @@ namespace App.DAL
                     {
 
                         float price = 0;
-                        float desPrice = 0;
+                        float memberPrice = 0;
                         float rating = 0;
                         int stockAvailable = 0;
                         int availableQty = 0;
@@ -887,7 +880,7 @@ namespace App.DAL
                         }
                         if (!(objSqlDataReader["MemberPrice"] == DBNull.Value))
                         {
-                            desPrice = float.Parse(objSqlDataReader["MemberPrice"].ToString());
+                            memberPrice = float.Parse(objSqlDataReader["MemberPrice"].ToString());
                         }
                         // Stock for a variant comes from the NumberInstock column, not
                         // StockAvailable as in the other readers.
@@ -911,7 +904,7 @@ namespace App.DAL
 
                             for (int i = 0; i < productGalleryImgs.Length; i++)
                             {
-                                productGalleryImgs[i] = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + "" + productGalleryImgs[i];
+                                productGalleryImgs[i] = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + productGalleryImgs[i];
                             }
                         }
 
@@ -920,13 +913,13 @@ namespace App.DAL
                             ProductId = int.Parse(objSqlDataReader["ProductId"].ToString()),
                             ProductName = objSqlDataReader["ProductShortName"].ToString(),
                             Price = price,
-                            MemberPrice = desPrice,
+                            MemberPrice = memberPrice,
                             CartDescription = "",
                             ShortDescription = objSqlDataReader["ShortDescription"].ToString(),
                             LongDescription = objSqlDataReader["LongDescription"].ToString(),
                             StockAvailable = stockAvailable,
                             AvailableQty = availableQty,
-                            ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + "" + objSqlDataReader["ThumbImage"].ToString(),
+                            ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + objSqlDataReader["ThumbImage"].ToString(),
                             Rating = rating,
                             RatingCount = Convert.ToInt32(objSqlDataReader["RatingCount"].ToString()),
                             IsMemberOnly = bool.Parse(objSqlDataReader["MembersOnly"].ToString()),
@@ -1014,7 +1007,7 @@ namespace App.DAL
                                     LongDescription = dr["LongDesc"].ToString(),
                                     StockAvailable = dr["StockAvailable"] != DBNull.Value ? Convert.ToInt32(dr["StockAvailable"].ToString()) : 0,
                                     AvailableQty = dr["AvailableInQty"] != DBNull.Value ? Convert.ToInt32(dr["AvailableInQty"].ToString()) : 0,
-                                    ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + "" + dr["ThumbImage"].ToString(),
+                                    ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + dr["ThumbImage"].ToString(),
                                     Rating = dr["Rating"] != DBNull.Value ? float.Parse(dr["Rating"].ToString()) : 0,
                                     RatingCount = Convert.ToInt32(dr["RatingCount"].ToString()),
                                     IsMemberOnly = Convert.ToBoolean(dr["IsMemberOnly"]),
@@ -1080,7 +1073,7 @@ namespace App.DAL
                                     LongDescription = dr["LongDesc"].ToString(),
                                     StockAvailable = dr["StockAvailable"] != DBNull.Value? int.Parse(dr["StockAvailable"].ToString()):0,
                                     AvailableQty = dr["AvailableInQty"] != DBNull.Value? int.Parse(dr["AvailableInQty"].ToString()):0,
-                                    ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString()+"/"+ "" + dr["ThumbImage"].ToString(),
+                                    ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString()+"/"+ dr["ThumbImage"].ToString(),
                                     Rating = dr["Rating"] != DBNull.Value ? float.Parse(dr["Rating"].ToString()) : 0,
                                     RatingCount = Convert.ToInt32(dr["RatingCount"].ToString()),
                                     IsMemberOnly = bool.Parse(dr["IsMemberOnly"].ToString()),
@@ -1122,7 +1115,6 @@ namespace App.DAL
         {
             try
             {
-                int retvalue;
                 using (SqlConnection con = objSQLHelper.objConnection)
                 {
                     SqlCommand objSqlCommand = new SqlCommand("sp_DeleteFavouriteITem", objSQLHelper.objConnection);
@@ -1137,8 +1129,7 @@ namespace App.DAL
                     {
                         objSQLHelper.objConnection.Open();
                     }
-                    retvalue = objSqlCommand.ExecuteNonQuery();
-                    return retvalue;
+                    return objSqlCommand.ExecuteNonQuery();
                 }
             }
             catch (Exception ex)
@@ -1184,7 +1175,7 @@ namespace App.DAL
                                     LongDescription = dr["LongDesc"].ToString(),
                                     StockAvailable = dr["StockAvailable"] != DBNull.Value? int.Parse(dr["StockAvailable"].ToString()):0,
                                     AvailableQty = dr["AvailableInQty"] != DBNull.Value? int.Parse(dr["AvailableInQty"].ToString()):0,
-                                    ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString()+"/"+ "" + dr["ThumbImage"].ToString(),
+                                    ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString()+"/"+ dr["ThumbImage"].ToString(),
                                     Rating = dr["Rating"] != DBNull.Value ? float.Parse(dr["Rating"].ToString()) : 0,
                                     RatingCount = Convert.ToInt32(dr["RatingCount"].ToString()),
                                     IsMemberOnly = bool.Parse(dr["IsMemberOnly"].ToString()),
@@ -1314,7 +1305,7 @@ namespace App.DAL
                         objShareProduct.ProductName = objSqlDataReader["Name"].ToString();
                         objShareProduct.ShortDescription = StripHtmlTags(objSqlDataReader["ShortDesc"].ToString());
                         objShareProduct.LongDescription = StripHtmlTags(objSqlDataReader["LongDesc"].ToString());
-                        objShareProduct.ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + "" + objSqlDataReader["ThumbImage"].ToString();
+                        objShareProduct.ProductImage = ConfigurationManager.AppSettings["ImagePath"].ToString() + "/" + objSqlDataReader["ThumbImage"].ToString();
 
                     }
 

@@ -32,7 +32,7 @@ namespace App.DAL.Providers
         private DataTable ProductImagesTable;
         private DataTable FormatTable;
         private DataTable ProductFormatTable;
-        private DataTable newCategoryTable;
+        private DataTable CategoryTable;
         private DataTable TopicTable;
         private DataTable ProductCategoryTable; 
         private DataTable ProductTopicTable;
@@ -215,7 +215,7 @@ namespace App.DAL.Providers
         /// </summary>
         public static string GetDirectoryListingRegexForUrl(string url)
         {
-            if (@url.Equals(@"/ProductImages/"))
+            if (url.Equals(@"/ProductImages/"))
             {
                 // This matches any double-quoted run with no quote inside it, quotes included,
                 // which is why callers strip one character from each end.
@@ -299,7 +299,7 @@ namespace App.DAL.Providers
 										pDetails.ShoppingCartTag, 
 										pDetails.ShortDescription, 
 										pDetails.LongDescription, 
-										product.NumberInStock > 0 ? true : false, 
+										product.NumberInStock > 0, 
 										product.NumberInStock, 
 										product.SmallImageFileName,
                                         product.Rating, 
@@ -327,8 +327,8 @@ namespace App.DAL.Providers
             PrepareCategoryTable(categories);
             // ProductCategory rows need the Category IDs, so this must run after
             // PrepareCategoryTable.
-            if (newCategoryTable != null)
-                PrepareProductCategoryTable(newCategoryTable);
+            if (CategoryTable != null)
+                PrepareProductCategoryTable(CategoryTable);
 
             // The Topic and ProductTopic tables are created once, before the loop. The
             // per-category calls below only append rows to them.
@@ -341,7 +341,7 @@ namespace App.DAL.Providers
                 // Both tables are built from the same categories list, so each code has a row
                 // here. The category ID is kept as a string because the Topic and ProductTopic
                 // columns that take it are filled from that value.
-                var categoryId = newCategoryTable.Select("Code='" + category.Code + "'").FirstOrDefault()["ID"].ToString();
+                var categoryId = CategoryTable.Select("Code='" + category.Code + "'").FirstOrDefault()["ID"].ToString();
                 AddTopicsToTable(categoryId, topics);
                 foreach (ProductSubType topic in topics)
                 {
@@ -351,9 +351,7 @@ namespace App.DAL.Providers
                     AddDataToProductTopicTable(categoryId, topic.Code, prds);
                 }
             }
-            var res = output.Categories;
-
-            return res;
+            return output.Categories;
         }
 
         private void PrepareProductCategoryTable(DataTable table)
@@ -441,20 +439,19 @@ namespace App.DAL.Providers
 
         private void PrepareCategoryTable(List<ProductType> categories)
         {
-            newCategoryTable = new DataTable();
-            newCategoryTable = new DataTable("Category");
-            newCategoryTable.Columns.Add(new DataColumn("ID", Type.GetType("System.Int64")));
-            newCategoryTable.Columns.Add(new DataColumn("Code", Type.GetType("System.String")));
-            newCategoryTable.Columns.Add(new DataColumn("Name", Type.GetType("System.String")));
-            newCategoryTable.Columns.Add(new DataColumn("Count", Type.GetType("System.Int32")));
+            CategoryTable = new DataTable("Category");
+            CategoryTable.Columns.Add(new DataColumn("ID", Type.GetType("System.Int64")));
+            CategoryTable.Columns.Add(new DataColumn("Code", Type.GetType("System.String")));
+            CategoryTable.Columns.Add(new DataColumn("Name", Type.GetType("System.String")));
+            CategoryTable.Columns.Add(new DataColumn("Count", Type.GetType("System.Int32")));
             int i = 1;
             foreach (ProductType category in categories)
             {
                 // Category IDs are assigned 1..n in the order the service returns the categories.
                 // Other tables refer to them by these numbers.
-                newCategoryTable.Rows.Add(new object[] { i++, category.Code, category.Description, category.Count });
+                CategoryTable.Rows.Add(new object[] { i++, category.Code, category.Description, category.Count });
             }
-            database.Tables.Add(newCategoryTable);
+            database.Tables.Add(CategoryTable);
         }
 
         private DataServiceCollection<ProductListingItem> GetProductsByCategoryAndTopic(string categoryCode, string topicCode)

@@ -200,7 +200,7 @@ namespace App.DAL.Providers
                 // first, and then the exception stops the order from being saved.
                 if (updateResponse.Details != null && updateResponse.Details.Count == 0)
                 {
-                    App.BO.ShoppingCartOperationResult result = RemoveExistingShoppingCartItemsForCurrentUser(updateResponse.ShipMasterCustomerID);
+                    RemoveExistingShoppingCartItemsForCurrentUser(updateResponse.ShipMasterCustomerID);
                     HttpContext.Current.Session["AddToCartProducts"] = null;
                     throw new Exception("No Product in Cart !");
                 }
@@ -237,19 +237,19 @@ namespace App.DAL.Providers
                 HttpContext.Current.Session["OnLastStep"] = true;
                 if (ConfigurationManager.AppSettings["UseLog"] != null && ConfigurationManager.AppSettings["UseLog"] == "1")
                 {
-                    string otbj1 = ReadObject(order);
+                    string orderRequestXml = ReadObject(order);
                     // The card number and CVV elements are masked in the serialized request before
                     // it reaches the log, so only "****" is written for them; any other sensitive
                     // element added to the request would be logged as is unless it is added to
                     // this pattern.
-                    otbj1 = Regex.Replace(otbj1, @"<(CreditCardNumber|Cvv2)>[^<]*</\1>", "<$1>****</$1>");
-                    AppLog.Write(Convert.ToChar(10).ToString() + Convert.ToChar(13).ToString() + "Date :" + Convert.ToChar(10).ToString() + Convert.ToChar(13).ToString() + "Info : " + "SaveOrderRequest Object : ", AppLog.LogMessageType.Information, new Exception(otbj1), GetType());
+                    orderRequestXml = Regex.Replace(orderRequestXml, @"<(CreditCardNumber|Cvv2)>[^<]*</\1>", "<$1>****</$1>");
+                    AppLog.Write(Convert.ToChar(10).ToString() + Convert.ToChar(13).ToString() + "Date :" + Convert.ToChar(10).ToString() + Convert.ToChar(13).ToString() + "Info : " + "SaveOrderRequest Object : ", AppLog.LogMessageType.Information, new Exception(orderRequestXml), GetType());
                 }
                 var orderResponse = SvcClient.Client.Post<CreateOrderOutput>("SaveShoppingCartOrder", order);
                 if (ConfigurationManager.AppSettings["UseLog"] != null && ConfigurationManager.AppSettings["UseLog"] == "1")
                 {
-                    string otbj2 = ReadObject(orderResponse);
-                    AppLog.Write(Convert.ToChar(10).ToString() + Convert.ToChar(13).ToString() + "Date :" + Convert.ToChar(10).ToString() + Convert.ToChar(13).ToString() + "Info : " + "SaveOrderRequest Object : ", AppLog.LogMessageType.Information, new Exception(otbj2), GetType());
+                    string orderResponseXml = ReadObject(orderResponse);
+                    AppLog.Write(Convert.ToChar(10).ToString() + Convert.ToChar(13).ToString() + "Date :" + Convert.ToChar(10).ToString() + Convert.ToChar(13).ToString() + "Info : " + "SaveOrderRequest Object : ", AppLog.LogMessageType.Information, new Exception(orderResponseXml), GetType());
                 }
                 // A null order number means the save failed; the first validation issue's message
                 // then becomes the exception message, so the response is expected to carry at
@@ -361,7 +361,7 @@ namespace App.DAL.Providers
                     clsProductsDAL p = new clsProductsDAL();
                     // Stock quantities are updated only after the order number exists, so a failed
                     // save never changes them.
-                    var prodres = p.UpdateQuanties(orderResponse.OrderNumber, o.ShipMasterCustomerID);
+                    p.UpdateQuanties(orderResponse.OrderNumber, o.ShipMasterCustomerID);
                     HttpContext.Current.Session["ShoppingGUID"] = null;
                 }
                 else 
@@ -399,8 +399,7 @@ namespace App.DAL.Providers
 
             try
             {
-                var po = SvcClient.Client.Post<ProductMarketingOutput>("GetFeaturedProduct", input);
-                return po;
+                return SvcClient.Client.Post<ProductMarketingOutput>("GetFeaturedProduct", input);
             }
             catch (Exception ex)
             {
@@ -416,7 +415,7 @@ namespace App.DAL.Providers
         {
             try
             {
-                List<Countries> countries1 = new List<Countries>();
+                List<Countries> countries = new List<Countries>();
                 // Countries are cached in application state, shared by all users, and are never
                 // refreshed while the application runs. A load failure is rethrown.
                 if (HttpContext.Current.Application["Countries"] != null)
@@ -425,13 +424,13 @@ namespace App.DAL.Providers
                 }
                 else
                 {
-                    var countriesEntties = SvcClient.Client.Context.Countries.ToList();
-                    foreach (var c in countriesEntties)
+                    var countryEntities = SvcClient.Client.Context.Countries.ToList();
+                    foreach (var c in countryEntities)
                     {
-                        countries1.Add(new Countries { CountryCode = c.CountryCode, CountryDescription = c.CountryDescription });
+                        countries.Add(new Countries { CountryCode = c.CountryCode, CountryDescription = c.CountryDescription });
                     }
-                    HttpContext.Current.Application["Countries"] = countries1;
-                    return countries1;
+                    HttpContext.Current.Application["Countries"] = countries;
+                    return countries;
                 }
             }
             catch (Exception)
@@ -446,7 +445,7 @@ namespace App.DAL.Providers
         /// <returns>object</returns>
         public object GetStates()
         {
-            List<States> country1 = new List<States>();
+            List<States> states = new List<States>();
             try
             {
                 // States are cached in application state for all users, in the same way as
@@ -460,10 +459,10 @@ namespace App.DAL.Providers
                     var stateEntities = SvcClient.Client.Context.States.ToList();
                     foreach (var s in stateEntities)
                     {
-                        country1.Add(new States { CountryCodeString = s.CountryCodeString, StateCode = s.StateCode, StateDescription = s.StateDescription });
+                        states.Add(new States { CountryCodeString = s.CountryCodeString, StateCode = s.StateCode, StateDescription = s.StateDescription });
                     }
-                    System.Web.HttpContext.Current.Application["States"] = country1;
-                    return country1;
+                    System.Web.HttpContext.Current.Application["States"] = states;
+                    return states;
                 }
             }
             catch (Exception ex)
@@ -699,9 +698,9 @@ namespace App.DAL.Providers
             }
             else
             {
-                var da = SvcClient.Client.Context.ApplicationCodes.Where(a => a.SubsystemString == "ORD" && a.Type == "SHIP_VIA" && a.AvailableToWebFlag== true).ToList();
-                System.Web.HttpContext.Current.Application["ShipViaCodes"] = da;
-                return da;
+                var shipViaCodes = SvcClient.Client.Context.ApplicationCodes.Where(a => a.SubsystemString == "ORD" && a.Type == "SHIP_VIA" && a.AvailableToWebFlag== true).ToList();
+                System.Web.HttpContext.Current.Application["ShipViaCodes"] = shipViaCodes;
+                return shipViaCodes;
             }
         }
         /// <summary>

@@ -282,7 +282,7 @@ namespace App.DAL.Providers
                 }
             }
 
-            return null; ;
+            return null;
         }
 
         public static Boolean IsEmailInSSO(string Email)
@@ -470,9 +470,7 @@ namespace App.DAL.Providers
             CustomerTokenDecryptResult result = service.CustomerTokenDecrypt(VendorUserName, VendorPassword, VendorBlock, ct);
             if (result != null && String.IsNullOrEmpty(result.CustomerToken) == false)
             {
-                CustomerTokenDecryptResult response1 = new CustomerTokenDecryptResult();
-
-                response1 = service.CustomerTokenDecrypt(VendorUserName, VendorPassword, VendorBlock, ct);
+                service.CustomerTokenDecrypt(VendorUserName, VendorPassword, VendorBlock, ct);
                 return result.CustomerToken;
             }
 
